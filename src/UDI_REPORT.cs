@@ -1,10 +1,11 @@
-using DevExpress.XtraEditors;
 using ERP.Forms;
 using MySql.Data.MySqlClient;
 using System;
 using System.Configuration;
 using System.Data;
-using System.Data.OleDb;
+using System.Globalization;
+using System.IO;
+using NPOI.SS.UserModel;
 using System.Windows.Forms;
 
 namespace ERP
@@ -274,72 +275,105 @@ namespace ERP
 
         #region public static DataSet GetExcelData(string str) XLSX数据至DataSet
         /// <summary>
-        /// Opens the workbook through the ACE OLE DB provider, which must be installed. HDR=YES
-        /// makes the first row the column names, and IMEX=1 reads columns that mix data types as
-        /// text.
+        /// Reads the product sheet through ReadSheet (NPOI): the first row gives the column names,
+        /// as the ACE provider's HDR=YES did.
         /// </summary>
         public static DataSet GetExcelData(string str)
         {
-            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + str + ";Extended Properties='Excel 12.0;HDR=YES;IMEX=1;'";
-            OleDbConnection conn = new OleDbConnection(strConn);
-            string strExcel = "SELECT * FROM [产品标识信息$]";
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(strExcel, conn);
-            DataSet ds = new DataSet();
-            // The DataSet table is named with the brackets and $, and the caller looks it up by
-            // that exact string.
-            adapter.Fill(ds, "[产品标识信息$]");
-            conn.Close();
-            return ds;
+            return ReadSheet(str, "产品标识信息");
         }
         #endregion
 
         #region public static DataSet GetExcelData1(string str) XLSX数据至DataSet
         /// <summary>
-        /// Same pattern as GetExcelData, but reads the package sheet. Each reader opens the file on
-        /// its own connection.
+        /// Same pattern as GetExcelData, but reads the package sheet. Each reader opens the file
+        /// itself.
         /// </summary>
         public static DataSet GetExcelData1(string str)
         {
-            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + str + ";Extended Properties='Excel 12.0;HDR=YES;IMEX=1;'";
-            OleDbConnection conn = new OleDbConnection(strConn);
-            string strExcel = "SELECT * FROM [包装标识信息$]";
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(strExcel, conn);
-            DataSet ds = new DataSet();
-            adapter.Fill(ds, "[包装标识信息$]");
-            conn.Close();
-            return ds;
+            return ReadSheet(str, "包装标识信息");
         }
         #endregion
 
         #region public static DataSet GetExcelData2(string str) XLSX数据至DataSet
         public static DataSet GetExcelData2(string str)
         {
-            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + str + ";Extended Properties='Excel 12.0;HDR=YES;IMEX=1;'";
-            OleDbConnection conn = new OleDbConnection(strConn);
-            string strExcel = "SELECT * FROM [存储或操作信息$]";
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(strExcel, conn);
-            DataSet ds = new DataSet();
-            adapter.Fill(ds, "[存储或操作信息$]");
-            conn.Close();
-            return ds;
+            return ReadSheet(str, "存储或操作信息");
         }
         #endregion
 
         #region public static DataSet GetExcelData3(string str) XLSX数据至DataSet
         public static DataSet GetExcelData3(string str)
         {
-            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + str + ";Extended Properties='Excel 12.0;HDR=YES;IMEX=1;'";
-            OleDbConnection conn = new OleDbConnection(strConn);
-            string strExcel = "SELECT * FROM [临床尺寸信息$]";
-            conn.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(strExcel, conn);
+            return ReadSheet(str, "临床尺寸信息");
+        }
+        #endregion
+
+        #region private static DataSet ReadSheet(string str, string sheetName) 工作表数据至DataSet（NPOI）
+        /// <summary>
+        /// Reads one sheet of an .xls or .xlsx workbook the way the ACE provider read it with
+        /// HDR=YES;IMEX=1: the first row gives the column names (a blank one becomes F1, F2, …),
+        /// every later row one DataRow of text, and empty cells DBNull. Dates come as
+        /// "yyyy-MM-dd HH:mm:ss". The DataSet table is named with the brackets and $, and the caller
+        /// looks it up by that exact string. A missing sheet throws.
+        /// </summary>
+        private static DataSet ReadSheet(string str, string sheetName)
+        {
+            IWorkbook workbook;
+            using (FileStream stream = new FileStream(str, FileMode.Open, FileAccess.Read))
+            {
+                workbook = WorkbookFactory.Create(stream);
+            }
+            ISheet sheet = workbook.GetSheet(sheetName);
+            if (sheet == null)
+            {
+                throw new ArgumentException("找不到工作表 [" + sheetName + "$]");
+            }
+            DataTable table = new DataTable("[" + sheetName + "$]");
+            IRow header = sheet.GetRow(sheet.FirstRowNum);
+            for (int i = 0; header != null && i < header.LastCellNum; i++)
+            {
+                string name = CellText(header.GetCell(i));
+                table.Columns.Add(name == "" || table.Columns.Contains(name) ? "F" + (i + 1) : name);
+            }
+            for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum; r++)
+            {
+                IRow row = sheet.GetRow(r);
+                DataRow dataRow = table.NewRow();
+                bool empty = true;
+                for (int i = 0; row != null && i < table.Columns.Count; i++)
+                {
+                    string text = CellText(row.GetCell(i));
+                    if (text != "")
+                    {
+                        dataRow[i] = text;
+                        empty = false;
+                    }
+                }
+                if (!empty)
+                {
+                    table.Rows.Add(dataRow);
+                }
+            }
             DataSet ds = new DataSet();
-            adapter.Fill(ds, "[临床尺寸信息$]");
-            conn.Close();
+            ds.Tables.Add(table);
             return ds;
+        }
+
+        private static string CellText(ICell cell)
+        {
+            CellType type = cell == null ? CellType.Blank : cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+            switch (type)
+            {
+                case CellType.Numeric:
+                    return DateUtil.IsCellDateFormatted(cell) ? cell.DateCellValue.Value.ToString("yyyy-MM-dd HH:mm:ss") : cell.NumericCellValue.ToString(CultureInfo.InvariantCulture);
+                case CellType.String:
+                    return cell.StringCellValue;
+                case CellType.Boolean:
+                    return cell.BooleanCellValue.ToString();
+                default:
+                    return "";
+            }
         }
         #endregion
 

@@ -352,7 +352,7 @@ namespace ERP.Forms
                     base.ShowSuccessTip("成功");
                     // Refresh is invoked without a null check, so a subscriber must be attached
                     // before Confirm.
-                    Refresh.Invoke();
+                    Refresh?.Invoke();
                     this.Close();
                 }
                 else
@@ -390,7 +390,7 @@ namespace ERP.Forms
                     if (cg_CGD_DS_Models != null && cg_CGD_DS_Models.Count > 0 && dbclient.Insertable(cg_CGD_DS_Models).ExecuteReturnIdentity() > 0)
                     {
                         base.ShowSuccessTip("成功");
-                        Refresh.Invoke();
+                        Refresh?.Invoke();
                         this.Close();
                     }
                     else

@@ -144,7 +144,7 @@ namespace ERP.Forms
             CK_BFD_SPLModel cK_BFD_SPLModel = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_BFD_DT_Code == this.xk_BFD_DTModel.HY_CK_BFD_DT_Code && it.HY_CK_BFD_SPL_Stus == 1).First<CK_BFD_SPLModel>();
             if (cK_BFD_SPLModel != null)
             {
-                int? hy_CK_BFD_SPL_User_Id = cK_BFD_SPLModel.HY_CK_BFD_SPL_User_Id;
+                long? hy_CK_BFD_SPL_User_Id = cK_BFD_SPLModel.HY_CK_BFD_SPL_User_Id;
                 int hy_User_Id = Main.HY_User_Id;
                 // Both buttons need the current user to hold the active step, and the order must
                 // not already be at status 2.

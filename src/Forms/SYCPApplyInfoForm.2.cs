@@ -1,12 +1,7 @@
 namespace ERP.Forms
 {
-	using DevExpress.XtraEditors;
 	using DevExpress.XtraReports.UI;
-	using ERP.DAO;
-	using ERP.Enums;
 	using ERP.Models;
-	using ERP.Report;
-	using ERP.Services;
 	using ERP.Utilities;
 	using SqlSugar;
 	using System;

@@ -1,5 +1,3 @@
-using ERP.Systems;
-using ERP.Tools;
 using Sunny.UI;
 using System;
 using System.Drawing;

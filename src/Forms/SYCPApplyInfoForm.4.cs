@@ -1,14 +1,10 @@
-using AutoUpdaterDotNET;
-using CefSharp;
 using System.Windows.Forms;
-using ERP.Utility;
 using ERP.Models;
 
 namespace ERP.Forms
 {
     public partial class SYCPApplyInfoForm : Sunny.UI.UIForm
     {
-        public delegate void RefreshDelegate();//创建委托
 
         /// <summary>
         /// Predicates read form.sycp_SYModel on every call, so form and its model must be set

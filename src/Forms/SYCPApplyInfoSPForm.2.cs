@@ -1,11 +1,5 @@
-using Model.System;
 using System.Windows.Forms;
 using Sunny.UI;
-using ERP.Common.Request;
-using ERP.HQ.SYUI;
-using ERP.BLL.Common.HandleConfigurationFile;
-using BLL;
-using Common;
 
 namespace ERP.Forms
 {

@@ -1,4 +1,3 @@
-using ERP.Helper;
 using ERP.Models;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;

@@ -1,8 +1,5 @@
-using ERP.Common;
-using ERP.DAO;
 using ERP.Models;
 using SqlSugar;
-using SunnyUI;
 using System.Data.Common;
 using System.Windows.Forms;
 

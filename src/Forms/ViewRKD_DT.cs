@@ -1,10 +1,3 @@
-using ERP.Bll;
-using ERP.Class;
-using ERP.Common;
-using ERP.Common.Config;
-using ERP.Common.Enums;
-using ERP.Common.Extensions;
-using ERP.Common.Helper;
 using ERP.Models;
 using SqlSugar;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using ERP.Models;
-using ERP.UserController;
 using Sunny.UI;
 using System.Windows.Forms;
 

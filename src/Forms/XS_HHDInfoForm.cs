@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Sunny.UI;
-using Sunny.UI.Win32;
 using Microsoft.Win32;
 using System.Configuration;
 using ERP.Models;
-using ERP.Classes;
 
 namespace ERP.Forms
 {
@@ -56,7 +54,7 @@ namespace ERP.Forms
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig()
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -192,7 +190,7 @@ namespace ERP.Forms
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig()
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
             if (xs_HHD_DTModel.HY_XS_HHD_DT_Id > 0)
@@ -242,7 +240,7 @@ namespace ERP.Forms
                 }
             }
             // Runs even for a new header with no lines.
-            this.Refresh.Invoke();
+            this.Refresh?.Invoke();
             Close();
         }
 

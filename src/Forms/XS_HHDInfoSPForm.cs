@@ -5,11 +5,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Sunny.UI;
-using Sunny.UI.Win32;
 using Microsoft.Win32;
 using System.Configuration;
 using ERP.Models;
-using ERP.Classes;
 
 namespace ERP.Forms
 {
@@ -427,7 +425,7 @@ namespace ERP.Forms
                 // This point is also reached when the review list is empty, so the message shows
                 // success even though nothing changed.
                 ShowSuccessTip("成功");
-                this.Refresh.Invoke();
+                this.Refresh?.Invoke();
                 Close();
             }
         }

@@ -1,10 +1,4 @@
-using ERP.Forms.JiChuZiLiao.Set.SetCP;
-using ERP.Forms.SALE;
 using ERP.Models;
-using ERP.RemindJob;
-using ERP.Reports;
-using ERP.Tools;
-using ERP.Tools.Extensions;
 using SqlSugar;
 using System;
 using System.Linq.Expressions;

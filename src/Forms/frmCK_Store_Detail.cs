@@ -1,9 +1,7 @@
 using ERP.Models;
-using ERP.Tools;
 
 using SqlSugar;
 
-using SunnyUI;
 
 using System.Windows.Forms;
 

@@ -184,6 +184,23 @@ namespace ERP.Models
             }
         }
 
+        private bool? _HY_XS_HHD_DS_Valiable;
+        /// <summary>
+        /// 该明细是否有效
+        /// </summary>
+        public bool? HY_XS_HHD_DS_Valiable
+        {
+            get
+            {
+                return _HY_XS_HHD_DS_Valiable;
+            }
+            set
+            {
+                _HY_XS_HHD_DS_Valiable = value;
+                OnPropertyChanged("HY_XS_HHD_DS_Valiable");
+            }
+        }
+
 
 
         public event PropertyChangedEventHandler PropertyChanged;

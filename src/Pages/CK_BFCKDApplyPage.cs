@@ -149,7 +149,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -209,9 +209,9 @@ namespace ERP.Pages
 
         private void uiDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only clicks in the column at index 6 show the chain. Adding or reordering grid
+            // Only clicks in the column at index 5 show the chain. Adding or reordering grid
             // columns shifts which column this is.
-            if (e.ColumnIndex == 6)
+            if (e.ColumnIndex == 5)
             {
                 CK_BFCKD_DTModel model = this.uiDataGridView1.CurrentRow.DataBoundItem as CK_BFCKD_DTModel;
 
@@ -227,7 +227,7 @@ namespace ERP.Pages
                 SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
                 {
                     ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                    DbType = SqlSugar.DbType.SqlServer,
+                    DbType = SqlSugar.DbType.MySql,
                     IsAutoCloseConnection = true
                 });
 
@@ -289,7 +289,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -404,7 +404,7 @@ namespace ERP.Pages
                     SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
                     {
                         ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                        DbType = SqlSugar.DbType.SqlServer,
+                        DbType = SqlSugar.DbType.MySql,
                         IsAutoCloseConnection = true
                     });
 
@@ -455,7 +455,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -531,7 +531,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -591,7 +591,7 @@ namespace ERP.Pages
                 SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
                 {
                     ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                    DbType = SqlSugar.DbType.SqlServer,
+                    DbType = SqlSugar.DbType.MySql,
                     IsAutoCloseConnection = true
                 });
 
@@ -667,7 +667,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -709,7 +709,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 
@@ -765,7 +765,7 @@ namespace ERP.Pages
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.SqlServer,
+                DbType = SqlSugar.DbType.MySql,
                 IsAutoCloseConnection = true
             });
 

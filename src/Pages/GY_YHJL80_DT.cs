@@ -1,15 +1,4 @@
-using ERP.Common;
-using ERP.Common.Global;
-using ERP.DAL;
 using ERP.Models;
-using ERP.Models.Csh;
-using ERP.Models.GY;
-using ERP.Models.Om;
-using ERP.Presentation;
-using ERP.Services;
-using ERP.Services.CshService;
-using ERP.Services.GYService;
-using ERP.Services.OmService;
 using System.Windows.Forms;
 
 

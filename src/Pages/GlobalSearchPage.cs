@@ -5,7 +5,6 @@ using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ERP.Common;
 using ERP.Models;
 using Sunny.UI;
 

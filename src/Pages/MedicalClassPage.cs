@@ -1,7 +1,5 @@
-using Aspose.Cells;
 using ERP.Models;
 using ERP.Utilities;
-using ERP.Views;
 using Sunny.UI;
 using SqlSugar;
 using System;

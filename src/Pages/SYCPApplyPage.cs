@@ -1,4 +1,3 @@
-using Aspose.Cells;
 using ERP.Forms;
 using ERP.Models;
 using ERP.Utilities;

@@ -1,10 +1,5 @@
-using AutoUpdaterDotNET;
-using ERP.Class;
-using ERP.Class.DevExpressCS;
-using ERP.DB;
 using ERP.Models;
 using FastReport;
-using FastReport.Data;
 using SqlSugar;
 using Sunny.UI;
 using System.Windows.Forms;

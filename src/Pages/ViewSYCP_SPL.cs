@@ -1,4 +1,3 @@
-using ERP.DAO;
 using ERP.Models;
 using ERP.Pages;
 

@@ -12,7 +12,7 @@ namespace ERP.Pages
             get { return _HY_User_Name; }
             // Raises the change notice from the base model so bound screens refresh the approving
             // user's name.
-            set { _HY_User_Name = value; OnPropertyChanged(); }
+            set { _HY_User_Name = value; OnPropertyChanged("HY_User_Name"); }
         }
     }
 }

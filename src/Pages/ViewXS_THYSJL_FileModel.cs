@@ -1,9 +1,7 @@
 using ERP.Models;
-using ERP.UI;
 using Sunny.UI;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using static ERP.Utility.Comm;
 
 namespace ERP.Pages
 {

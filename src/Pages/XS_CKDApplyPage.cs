@@ -1,4 +1,3 @@
-using AutoUpdaterDotNET;
 using ERP.Forms;
 using ERP.Models;
 using ERP.Utilities;

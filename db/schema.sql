@@ -1,0 +1,1184 @@
+-- Base schema of the ERP database, as it stood before Login.cs's upgrades (update2011 … update20215).
+-- One table per [SugarTable] model in src (columns named and ordered as the model properties),
+-- plus hy_gencode (read by the serial-code generator) and the udi_download_* tables
+-- (Entitys/manage_udidi_download.cs, filled by UDI_REPORT's DI import).
+-- Left out on purpose, because Login.cs creates or changes them itself:
+--   hy_update (created when missing), dtemplate, ysdtemplateinfo, hy_user_file(_history),
+--   hy_cg_ht_file(_history), hy_cg_lhjc_file(_history), hy_xs_ysjl_file(_history),
+--   hy_xs_thysjl_file(_history), hy_xs_shfw_file(_history), hy_xs_zhjl_file(_history)
+--   (update2011 drops and creates them), and the columns hy_user.HY_User_Pos_Des and
+--   hy_sycp_yx.HY_SYCP_YX_STSCQY (update2011 adds them).
+-- Column comments are the Chinese field names from the models' doc comments. In the four tables
+-- whose comments SYCPApplyPage and XS_CKDApplyPage turn into Excel headers (hy_sycp_jb, hy_sycp_sy,
+-- hy_sycp_yx, hy_xs_ckd_ds_detail) a column without one gets its own name, so headers are unique.
+-- The server runs with lower_case_table_names=1.
+
+-- Document number counters, one row per menu code (three digits before update2011 multiplies
+-- HY_GC_Id by 10). Column order as update2011's INSERT ... VALUES(2005, 'CGHT', 'yyyyMMdd', 5,
+-- '2024-08-19', 0): menu code, prefix, date format, serial length, date of the last number, last number.
+CREATE TABLE `hy_gencode` (
+  `HY_GC_Id` int NOT NULL COMMENT '菜单编码',
+  `HY_GC_Prefix` varchar(50) DEFAULT NULL COMMENT '前缀',
+  `HY_GC_DateFormat` varchar(50) DEFAULT NULL COMMENT '日期格式',
+  `HY_GC_SerialLength` int DEFAULT NULL COMMENT '流水号位数',
+  `HY_GC_Date` date DEFAULT NULL COMMENT '最后编号日期',
+  `HY_GC_Serial` int DEFAULT NULL COMMENT '最后流水号',
+  PRIMARY KEY (`HY_GC_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_BFD_DSModel (Models/CG_BFD_DTModel.cs)
+CREATE TABLE `hy_cg_bfd_ds` (
+  `HY_CG_BFD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_BFD_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_Seq` int DEFAULT NULL,
+  `HY_CG_BFD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_CGD_CGSL` int DEFAULT NULL,
+  `HY_CG_BFD_DS_BFSL` int DEFAULT NULL,
+  `HY_CG_BFD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_BFD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_BFD_DS_SCPH` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_BFD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_BFD_DS_DetailModel (Models/CG_BFD_DTModel.cs)
+CREATE TABLE `hy_cg_bfd_ds_detail` (
+  `HY_CG_BFD_DS_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_BFD_DS_DETAIL_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_PI` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_UDI` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_01` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_11` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_17` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_10` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_21` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_Stus` tinyint(1) DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_Count` int DEFAULT NULL,
+  `HY_CG_BFD_DS_DETAIL_BZWG_IS_Certif` tinyint(1) DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_BFD_DS_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_BFD_DTModel (Models/CG_BFD_DTModel.cs)
+CREATE TABLE `hy_cg_bfd_dt` (
+  `HY_CG_BFD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DT_SHD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_DT_Date` datetime DEFAULT NULL,
+  `HY_CG_BFD_DT_User_Id` int DEFAULT NULL,
+  `HY_CG_BFD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_CG_BFD_DT_ZY` text DEFAULT NULL,
+  `HY_CG_BFD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_BFD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_BFD_SPLModel (Models/CG_BFD_DTModel.cs)
+CREATE TABLE `hy_cg_bfd_spl` (
+  `HY_CG_BFD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_BFD_SPL_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_BFD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CG_BFD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CG_BFD_SPL_Stus` int DEFAULT NULL,
+  `HY_CG_BFD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_BFD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_CGD_DSModel (Models/CG_CGD_DSModel.cs)
+CREATE TABLE `hy_cg_cgd_ds` (
+  `HY_CG_CGD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_CGD_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_CGD_DS_Seq` int DEFAULT NULL,
+  `HY_CG_CGD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_CGD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_CGD_DS_CGSL` int DEFAULT NULL,
+  `HY_CG_CGD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_CGD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_CGD_DS_SCPH` varchar(255) DEFAULT NULL,
+  `HY_CG_CGD_SHSL` int DEFAULT NULL,
+  `HY_CG_CGD_RKSL` int DEFAULT NULL,
+  `HY_CG_CGD_BFSL` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_CGD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_CGD_DTModel (Models/CG_CGD_DTModel.cs)
+CREATE TABLE `hy_cg_cgd_dt` (
+  `HY_CG_CGD_DT_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键ID',
+  `HY_CG_CGD_DT_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_CG_CGD_DT_Date` datetime DEFAULT NULL COMMENT '采购日期',
+  `HY_CG_CGD_DT_SL` int DEFAULT NULL COMMENT '总数量',
+  `HY_CG_CGD_DT_GYS` varchar(255) DEFAULT NULL COMMENT '供应商',
+  `HY_CG_CGD_DT_Dept_Id` int DEFAULT NULL COMMENT '采购部门Id',
+  `HY_CG_CGD_DT_User_Id` int DEFAULT NULL COMMENT '制单人ID',
+  `HY_CG_CGD_DT_FPDM` varchar(255) DEFAULT NULL COMMENT '发票代码',
+  `HY_CG_CGD_DT_FPHM` varchar(255) DEFAULT NULL COMMENT '发票号码',
+  `HY_CG_CGD_DT_SHTX` varchar(255) DEFAULT NULL COMMENT '社会统一信用代码',
+  `HY_CG_CGD_DT_GHZDH` varchar(255) DEFAULT NULL COMMENT '购货证单号',
+  `HY_CG_CGD_DT_GYSDZ` varchar(255) DEFAULT NULL COMMENT '供应商地址',
+  `HY_CG_CGD_DT_WTR` varchar(255) DEFAULT NULL COMMENT '委托人',
+  `HY_CG_CGD_DT_ZY` text DEFAULT NULL COMMENT '摘要',
+  `HY_CG_CGD_DT_SPZT` int DEFAULT NULL COMMENT '审批状态',
+  PRIMARY KEY (`HY_CG_CGD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_CGD_SPLModel (Models/Model.cs)
+CREATE TABLE `hy_cg_cgd_spl` (
+  `HY_CG_CGD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_CGD_SPL_CGD_DT_Code` varchar(255) DEFAULT NULL COMMENT '采购单代码',
+  `HY_CG_CGD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CG_CGD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CG_CGD_SPL_Stus` int DEFAULT NULL,
+  `HY_CG_CGD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_CGD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_RKD_DSModel (Models/CG_RKD_DSModel.cs)
+CREATE TABLE `hy_cg_rkd_ds` (
+  `HY_CG_RKD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_RKD_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_Seq` int DEFAULT NULL,
+  `HY_CG_RKD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_CGD_CGSL` int DEFAULT NULL,
+  `HY_CG_RKD_DS_RKSL` int DEFAULT NULL,
+  `HY_CG_RKD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_RKD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_RKD_DS_SCPH` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_RKD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_RKD_DS_DetailModel (Models/CG_RKD_DS_DetailModel.cs)
+CREATE TABLE `hy_cg_rkd_ds_detail` (
+  `HY_CG_RKD_DS_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_RKD_DS_DETAIL_RKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_PI` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_UDI` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_01` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_11` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_17` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_10` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_21` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_Stus` tinyint(1) DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_Count` int DEFAULT NULL,
+  `HY_CG_RKD_DS_DETAIL_BZWG_IS_Certif` tinyint(1) DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_RKD_DS_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_RKD_DTModel (Models/CG_RKD_DTModel.cs)
+CREATE TABLE `hy_cg_rkd_dt` (
+  `HY_CG_RKD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_RKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DT_SHD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_DT_Date` datetime DEFAULT NULL,
+  `HY_CG_RKD_DT_User_Id` int DEFAULT NULL,
+  `HY_CG_RKD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_CG_RKD_DT_ZY` text DEFAULT NULL,
+  `HY_CG_RKD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_RKD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_RKD_SPLModel (Models/CG_RKD_SPLModel.cs)
+CREATE TABLE `hy_cg_rkd_spl` (
+  `HY_CG_RKD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_RKD_SPL_RKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_RKD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CG_RKD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CG_RKD_SPL_Stus` int DEFAULT NULL,
+  `HY_CG_RKD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_RKD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_SHD_DSModel (Models/Model.cs)
+CREATE TABLE `hy_cg_shd_ds` (
+  `HY_CG_SHD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_SHD_DS_DT_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_CG_SHD_DS_Seq` int DEFAULT NULL,
+  `HY_CG_SHD_DS_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '编码(HY_CG_SHD_DS_SYCP_Code)',
+  `HY_CG_SHD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DS_CGD_CGSL` int DEFAULT NULL,
+  `HY_CG_SHD_DS_SHSL` int DEFAULT NULL,
+  `HY_CG_SHD_DS_RKSL` int DEFAULT NULL,
+  `HY_CG_SHD_DS_BFSL` int DEFAULT NULL,
+  `HY_CG_SHD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_SHD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  `HY_CG_SHD_DS_SCPH` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_SHD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_SHD_DTModel (Models/Model.cs)
+CREATE TABLE `hy_cg_shd_dt` (
+  `HY_CG_SHD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_SHD_DT_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_CG_SHD_CGD_Code` varchar(255) DEFAULT NULL COMMENT '编码(HY_CG_SHD_CGD_Code)',
+  `HY_CG_SHD_DT_Date` datetime DEFAULT NULL,
+  `HY_CG_SHD_DT_SL` int DEFAULT NULL,
+  `HY_CG_SHD_DT_GYS` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_CG_SHD_DT_User_Id` int DEFAULT NULL,
+  `HY_CG_SHD_DT_FPDM` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_FPHM` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_SHTX` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_GHZDH` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_GYSDZ` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_WTR` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_DT_ZY` text DEFAULT NULL,
+  `HY_CG_SHD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_SHD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CG_SHD_SPLModel (Models/CG_SHD_SPLModel.cs)
+CREATE TABLE `hy_cg_shd_spl` (
+  `HY_CG_SHD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CG_SHD_SPL_SHD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CG_SHD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CG_SHD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CG_SHD_SPL_Stus` int DEFAULT NULL,
+  `HY_CG_SHD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CG_SHD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFCKD_DSModel (Models/CK_BFCKD_DSModel.cs)
+CREATE TABLE `hy_ck_bfckd_ds` (
+  `HY_CK_BFCKD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFCKD_DS_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_DI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_PI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_UDI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_01` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_11` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_17` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_10` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_21` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DS_Count` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFCKD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFCKD_DTModel (Models/CK_BFCKD_DTModel.cs)
+CREATE TABLE `hy_ck_bfckd_dt` (
+  `HY_CK_BFCKD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFCKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_DT_Date` datetime DEFAULT NULL,
+  `HY_CK_BFCKD_DT_User_Id` int DEFAULT NULL,
+  `HY_CK_BFCKD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_CK_BFCKD_DT_ZY` text DEFAULT NULL,
+  `HY_CK_BFCKD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFCKD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFCKD_SPLModel (Models/CK_BFCKD_SPLModel.cs)
+CREATE TABLE `hy_ck_bfckd_spl` (
+  `HY_CK_BFCKD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFCKD_SPL_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFCKD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CK_BFCKD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CK_BFCKD_SPL_Stus` int DEFAULT NULL,
+  `HY_CK_BFCKD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFCKD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFD_DSModel (Models/CK_BFD_DSModel.cs)
+CREATE TABLE `hy_ck_bfd_ds` (
+  `HY_CK_BFD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFD_DS_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_DI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_PI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_UDI` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_01` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_11` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_17` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_10` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_21` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DS_Count` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFD_DTModel (Models/CK_BFD_DTModel.cs)
+CREATE TABLE `hy_ck_bfd_dt` (
+  `HY_CK_BFD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_DT_Date` datetime DEFAULT NULL,
+  `HY_CK_BFD_DT_User_Id` int DEFAULT NULL,
+  `HY_CK_BFD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_CK_BFD_DT_ZY` text DEFAULT NULL,
+  `HY_CK_BFD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_BFD_SPLModel (Models/CK_BFD_SPLModel.cs)
+CREATE TABLE `hy_ck_bfd_spl` (
+  `HY_CK_BFD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_BFD_SPL_BFD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_BFD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_CK_BFD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_CK_BFD_SPL_Stus` int DEFAULT NULL,
+  `HY_CK_BFD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_BFD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_STOREModel (Models/CK_STOREModel.cs)
+CREATE TABLE `hy_ck_store` (
+  `HY_CK_STORE_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_STORE_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_PI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_UDI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_01` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_11` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_17` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_10` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_21` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_Valiable` tinyint(1) DEFAULT NULL,
+  `HY_CK_STORE_Count` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_STORE_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_STORE_BADModel (Models/CK_STORE_BADModel.cs)
+CREATE TABLE `hy_ck_store_bad` (
+  `HY_CK_STORE_BAD_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_STORE_BAD_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_DI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_PI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_UDI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_01` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_11` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_17` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_10` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_21` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_BAD_Valiable` tinyint(1) DEFAULT NULL,
+  `HY_CK_STORE_BAD_Count` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_STORE_BAD_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_STORE_DetailModel (Models/CK_STORE_DetailModel.cs)
+CREATE TABLE `hy_ck_store_detail` (
+  `HY_CK_STORE_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_STORE_DETAIL_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_DI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_PI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_UDI` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_01` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_11` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_17` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_10` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_21` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_INOUT` int DEFAULT NULL COMMENT '枚举 ，1入库 2出库 3转入 4转出 5退仓入库 6调整入库 7调整出库',
+  `HY_CK_STORE_DETAIL_Time` datetime DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_User_Id` bigint DEFAULT NULL,
+  `HY_CK_STORE_DETAIL_Count` int DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_STORE_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_STORE_Detail_BADModel (Models/CK_STORE_Detail_BADModel.cs)
+CREATE TABLE `hy_ck_store_detail_bad` (
+  `HY_CK_STORE_DETAIL_BAD_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '小F码与新生成的大码关系Id',
+  `HY_CK_STORE_DETAIL_BAD_DT_Code` varchar(255) DEFAULT NULL COMMENT '出入库单据编码',
+  `HY_CK_STORE_DETAIL_BAD_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '产品编号',
+  `HY_CK_STORE_DETAIL_BAD_DI` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的DI码',
+  `HY_CK_STORE_DETAIL_BAD_PI` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的PI码',
+  `HY_CK_STORE_DETAIL_BAD_UDI` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的UDI码',
+  `HY_CK_STORE_DETAIL_BAD_01` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的01码',
+  `HY_CK_STORE_DETAIL_BAD_11` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的11码',
+  `HY_CK_STORE_DETAIL_BAD_17` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的17码',
+  `HY_CK_STORE_DETAIL_BAD_10` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的10码',
+  `HY_CK_STORE_DETAIL_BAD_21` varchar(255) DEFAULT NULL COMMENT '新创建自动生成的21码',
+  `HY_CK_STORE_DETAIL_BAD_INOUT` int DEFAULT NULL COMMENT '出入库标志位 入为0 出为1',
+  `HY_CK_STORE_DETAIL_BAD_Time` datetime DEFAULT NULL COMMENT '单据创建时间',
+  `HY_CK_STORE_DETAIL_BAD_User_Id` bigint DEFAULT NULL COMMENT '单据创建者Id,关联用户表ID',
+  `HY_CK_STORE_DETAIL_BAD_Count` int DEFAULT NULL COMMENT '批量生成时的数量',
+  PRIMARY KEY (`HY_CK_STORE_DETAIL_BAD_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- CK_STORE_ENVModel (Models/CK_STORE_ENVModel.cs)
+CREATE TABLE `hy_ck_store_env` (
+  `HY_CK_STORE_ENV_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CK_STORE_ENV_Name` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_ENV_WD` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_ENV_UserId` bigint DEFAULT NULL,
+  `HY_CK_STORE_ENV_Time` datetime DEFAULT NULL,
+  `HY_CK_STORE_ENV_SD` varchar(255) DEFAULT NULL,
+  `HY_CK_STORE_ENV_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_CK_STORE_ENV_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- _ProductModel (Models/_ProductModel.cs)
+CREATE TABLE `HY_CP` (
+  `HY_CP_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_CP_Code` varchar(255) DEFAULT NULL COMMENT '商品编号',
+  `HY_CP_Name` varchar(255) DEFAULT NULL COMMENT '商品名称',
+  `HY_CP_Name_Simple` varchar(255) DEFAULT NULL COMMENT '商品简称',
+  `HY_CP_GG` varchar(255) DEFAULT NULL COMMENT '商品规格',
+  `HY_CP_XH` varchar(255) DEFAULT NULL COMMENT '商品型号',
+  `HY_CP_YS` varchar(255) DEFAULT NULL COMMENT '生产厂家',
+  `HY_CP_PDZQ` varchar(255) DEFAULT NULL COMMENT '批抄周期',
+  `HY_CP_JH` decimal(18,4) DEFAULT NULL COMMENT '计划价格',
+  `HY_CP_ZJ` decimal(18,4) DEFAULT NULL COMMENT '整件价',
+  `HY_CP_HD` decimal(18,4) DEFAULT NULL COMMENT '件含点',
+  `HY_CP_HS` decimal(18,4) DEFAULT NULL COMMENT '件含数',
+  `HY_CP_ZW` varchar(255) DEFAULT NULL COMMENT '置位',
+  `HY_CP_FLBM` varchar(255) DEFAULT NULL COMMENT '商品分类编码',
+  `HY_CP_JLDW` varchar(255) DEFAULT NULL COMMENT '计量单位',
+  `HY_CP_TXM` varchar(255) DEFAULT NULL COMMENT '条形码',
+  `HY_CP_CD` varchar(255) DEFAULT NULL COMMENT '产地，用地输入来做医保编码',
+  `HY_CP_YXQ` int DEFAULT NULL COMMENT '有效期（月份）',
+  `HY_CP_IS_QYMJGL` tinyint(1) DEFAULT NULL COMMENT '是否进行有效期管理',
+  PRIMARY KEY (`HY_CP_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- _ProductYXModel (Models/_ProductYXModel.cs)
+CREATE TABLE `HY_CP_YX` (
+  `HY_CP_YX_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键Id',
+  `HY_CP_YX_CP_Code` varchar(255) DEFAULT NULL COMMENT '产品编码，主键编码',
+  `HY_CP_YX_SJTYM` varchar(255) DEFAULT NULL COMMENT '商品通用名',
+  `HY_CP_YX_SJYWM` varchar(255) DEFAULT NULL COMMENT '商品英文名',
+  `HY_CP_YX_SJHXM` varchar(255) DEFAULT NULL COMMENT '商品化学名',
+  `HY_CP_YX_BYFS` varchar(255) DEFAULT NULL COMMENT '剂型，此用做包装',
+  `HY_CP_YX_SB` varchar(255) DEFAULT NULL COMMENT '商标',
+  `HY_CP_YX_PZWH_1` varchar(255) DEFAULT NULL COMMENT '批准文号（国）',
+  `HY_CP_YX_PZWH_1_HQRQ` datetime DEFAULT NULL COMMENT '批准文号（国）获取日期',
+  `HY_CP_YX_PZWH_1_SXRQ` datetime DEFAULT NULL COMMENT '批准文号（国）失效日期',
+  `HY_CP_YX_PZWH_2` varchar(255) DEFAULT NULL COMMENT '批准文号（省）',
+  `HY_CP_YX_PZWH_2_HQRQ` datetime DEFAULT NULL COMMENT '批准文号（省）获取日期',
+  `HY_CP_YX_PZWH_2_SXRQ` datetime DEFAULT NULL COMMENT '批准文号（省）失效日期',
+  `HY_CP_YX_IS_JKSP` tinyint(1) DEFAULT NULL COMMENT '是否为监控商品',
+  `HY_CP_YX_ZD` varchar(255) DEFAULT NULL COMMENT '近效期警示值',
+  `HY_CP_YX_SHFWJG` varchar(255) DEFAULT NULL COMMENT '售后服务机构',
+  `HY_CP_YX_CCTJ` varchar(255) DEFAULT NULL COMMENT '暂未用到',
+  `HY_CP_YX_ZGFL` varchar(255) DEFAULT NULL COMMENT '产品管理分类',
+  `HY_CP_YX_CLMC` varchar(255) DEFAULT NULL COMMENT '材料名称',
+  `HY_CP_YX_YBBM` varchar(255) DEFAULT NULL COMMENT '医保编码',
+  `HY_CP_YX_ZBLSH` varchar(255) DEFAULT NULL COMMENT '支/包/零售价',
+  `HY_CP_YX_BZGG` varchar(255) DEFAULT NULL COMMENT '包装规格',
+  `HY_CP_YX_JX` varchar(255) DEFAULT NULL COMMENT '中药剂型',
+  `HY_CP_YX_SCQY` varchar(255) DEFAULT NULL COMMENT '生产企业',
+  `HY_CP_YX_SCQYXKZH` varchar(255) DEFAULT NULL COMMENT '企业许可证号',
+  `HY_CP_YX_SCQYXKZSXRQ` datetime DEFAULT NULL COMMENT '失效日期',
+  `HY_CP_YX_SCQYZZDZDH` varchar(255) DEFAULT NULL COMMENT '质证单位电话',
+  PRIMARY KEY (`HY_CP_YX_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- DepartmentModel (Models/DepartmentModel.cs)
+CREATE TABLE `HY_Dept` (
+  `HY_Dept_Id` int NOT NULL AUTO_INCREMENT,
+  `HY_Dept_Name` varchar(255) DEFAULT NULL,
+  `HY_Dept_Par_Id` int DEFAULT NULL,
+  PRIMARY KEY (`HY_Dept_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- FileModel (Models/FileModel.cs)
+CREATE TABLE `hy_file` (
+  `HY_FILE_Id` int NOT NULL AUTO_INCREMENT,
+  `HY_FILE_Code` varchar(255) DEFAULT NULL,
+  `HY_FILE_Name` varchar(255) DEFAULT NULL,
+  `HY_FILE_Content` longblob DEFAULT NULL,
+  `HY_FILE_Datetime` datetime DEFAULT NULL,
+  PRIMARY KEY (`HY_FILE_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- _CustomerModel (Models/_CustomerModel.cs)
+CREATE TABLE `HY_KS` (
+  `HY_KS_Id` int NOT NULL AUTO_INCREMENT,
+  `HY_KS_Code` varchar(255) DEFAULT NULL,
+  `HY_KS_Name` varchar(255) DEFAULT NULL,
+  `HY_KS_Name_Simple` varchar(255) DEFAULT NULL,
+  `HY_KS_Name_Corp` varchar(255) DEFAULT NULL,
+  `HY_KS_TYSHXYDM` varchar(255) DEFAULT NULL,
+  `HY_KS_Type` varchar(255) DEFAULT NULL,
+  `HY_KS_HYBM` varchar(255) DEFAULT NULL,
+  `HY_KS_DQBM` varchar(255) DEFAULT NULL,
+  `HY_KS_JYXKZ` varchar(255) DEFAULT NULL,
+  `HY_KS_BAPZH` varchar(255) DEFAULT NULL,
+  `HY_KS_SCXKZ` varchar(255) DEFAULT NULL,
+  `HY_KS_YLJGZYXKZH` varchar(255) DEFAULT NULL,
+  `HY_KS_Material_Class` varchar(255) DEFAULT NULL,
+  `HY_KS_IS_Customer` tinyint(1) DEFAULT NULL,
+  `HY_KS_IS_Supplier` tinyint(1) DEFAULT NULL,
+  PRIMARY KEY (`HY_KS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- MedicalClassModel (Models/MedicalClassModel.cs)
+CREATE TABLE `HY_Medical_Class` (
+  `HY_Medical_Class_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_Medical_Class_Code` varchar(255) DEFAULT NULL,
+  `HY_Medical_Class_Name` varchar(255) DEFAULT NULL,
+  `HY_Medical_Class_Item_Code` varchar(255) DEFAULT NULL,
+  `HY_Medical_Class_Item_Name` varchar(255) DEFAULT NULL,
+  `HY_Medical_Class_Item_Type` varchar(255) DEFAULT NULL,
+  `HY_Medical_Class_Item_Content` text DEFAULT NULL,
+  PRIMARY KEY (`HY_Medical_Class_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- MenuModel (Models/MenuModel.cs)
+CREATE TABLE `hy_menu` (
+  `HY_MENU_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_MENU_Code` int DEFAULT NULL,
+  `HY_MENU_Name` varchar(255) DEFAULT NULL,
+  `HY_MENU_Par_Code` int DEFAULT NULL,
+  PRIMARY KEY (`HY_MENU_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SPL_TemplateModel (Models/SYCPModel.cs)
+CREATE TABLE `hy_spl_template` (
+  `HY_SPL_Id` varchar(255) NOT NULL COMMENT '主键',
+  `HY_SPL_Seq` int NOT NULL COMMENT '顺序',
+  `HY_SPL_User_Id` bigint NOT NULL COMMENT '用户ID',
+  `HY_SPL_DateTime` datetime DEFAULT NULL COMMENT '配置时间',
+  PRIMARY KEY (`HY_SPL_Id`, `HY_SPL_Seq`, `HY_SPL_User_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- _SYCPModel (Models/SYCPModel.cs)
+CREATE TABLE `HY_SYCP` (
+  `HY_SYCP_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键',
+  `HY_SYCP_User_Id` bigint DEFAULT NULL COMMENT '用户ID',
+  `HY_SYCP_User_Dept_Id` bigint DEFAULT NULL COMMENT '部门ID',
+  `HY_SYCP_Date` datetime DEFAULT NULL COMMENT '申请时间',
+  `HY_SYCP_Name` varchar(255) DEFAULT NULL COMMENT '商品名称',
+  `HY_SYCP_XHGG` varchar(255) DEFAULT NULL COMMENT '型号规格',
+  `HY_SYCP_ZCSB` varchar(255) DEFAULT NULL COMMENT '注册商标',
+  `HY_SYCP_SCCJ` varchar(255) DEFAULT NULL COMMENT '生产厂家',
+  `HY_SYCP_GYS` varchar(255) DEFAULT NULL COMMENT '供应商',
+  `HY_SYCP_SPXN_JGZC_SYFW` text DEFAULT NULL COMMENT '产品性能/结构组成/适用范围',
+  `HY_SYCP_PZWH` varchar(255) DEFAULT NULL COMMENT '批准文号',
+  `HY_SYCP_ZLBZ` varchar(255) DEFAULT NULL COMMENT '质量标准',
+  `HY_SYCP_ZXGG` varchar(255) DEFAULT NULL COMMENT '最小规格',
+  `HY_SYCP_YXQ` int DEFAULT NULL COMMENT '有效期',
+  `HY_SYCP_CCTJ` varchar(255) DEFAULT NULL COMMENT '储存条件',
+  `HY_SYCP_ZCCCJ` decimal(18,4) DEFAULT NULL COMMENT '采购价',
+  `HY_SYCP_SGSJ` decimal(18,4) DEFAULT NULL COMMENT '售价',
+  `HY_SYCP_PFJ` decimal(18,4) DEFAULT NULL COMMENT '批发价',
+  `HY_SYCP_SQYY` text DEFAULT NULL COMMENT '申请原因',
+  `HY_SYCP_SPZT` int DEFAULT NULL COMMENT '商品状态',
+  PRIMARY KEY (`HY_SYCP_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYCP_JBModel (Models/SYCP_JBModel.cs)
+CREATE TABLE `hy_sycp_jb` (
+  `HY_SYCP_JB_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键ID',
+  `HY_SYCP_JB_Code` varchar(255) DEFAULT NULL COMMENT '产品编号',
+  `HY_SYCP_JB_DI` varchar(255) DEFAULT NULL COMMENT '商品DI',
+  `HY_SYCP_JB_Name` varchar(255) DEFAULT NULL COMMENT '商品名称',
+  `HY_SYCP_JB_Name_Simple` varchar(255) DEFAULT NULL COMMENT '商品简称',
+  `HY_SYCP_JB_GG` varchar(255) DEFAULT NULL COMMENT '商品规格',
+  `HY_SYCP_JB_XH` varchar(255) DEFAULT NULL COMMENT '商品型号',
+  `HY_SYCP_JB_FLBM` varchar(255) DEFAULT NULL COMMENT '商品分类编码',
+  `HY_SYCP_JB_JLDW` varchar(255) DEFAULT NULL COMMENT '计量单位',
+  `HY_SYCP_JB_TXM` varchar(255) DEFAULT NULL COMMENT '条形码',
+  `HY_SYCP_JB_CD` varchar(255) DEFAULT NULL COMMENT '产地',
+  `HY_SYCP_JB_YXQ` int DEFAULT NULL COMMENT '有效期（月份）',
+  `HY_SYCP_JB_IS_QYMJGL` tinyint(1) DEFAULT NULL COMMENT '是否进行有效期管理',
+  `HY_SYCP_JB_Comment` text DEFAULT NULL COMMENT '备注',
+  `HY_SYCP_JB_WLBM` varchar(255) DEFAULT NULL COMMENT '物料编码',
+  `HY_SYCP_JB_SPZT` int DEFAULT NULL COMMENT '审批状态',
+  PRIMARY KEY (`HY_SYCP_JB_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYCP_SPLModel (Models/SYCPModel.cs)
+CREATE TABLE `hy_sycp_spl` (
+  `HY_SYCP_SPL_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键',
+  `HY_SYCP_SPL_SYCP_JB_Code` varchar(255) DEFAULT NULL COMMENT '商品编码',
+  `HY_SYCP_SPL_Seq` bigint DEFAULT NULL COMMENT '顺序',
+  `HY_SYCP_SPL_User_Id` bigint DEFAULT NULL COMMENT '用户ID',
+  `HY_SYCP_SPL_Stus` int DEFAULT NULL COMMENT '审批状态',
+  `HY_SYCP_SPL_Comment` text DEFAULT NULL COMMENT '审批意见',
+  PRIMARY KEY (`HY_SYCP_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYCP_SYModel (Models/Model.cs)
+CREATE TABLE `hy_sycp_sy` (
+  `HY_SYCP_SY_Id` bigint NOT NULL AUTO_INCREMENT COMMENT 'HY_SYCP_SY_Id',
+  `HY_SYCP_SY_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_SYCP_SY_User_Id` bigint DEFAULT NULL COMMENT '申请人',
+  `HY_SYCP_SY_User_Dept_Id` bigint DEFAULT NULL COMMENT '申请人所在科室',
+  `HY_SYCP_SY_Date` datetime DEFAULT NULL COMMENT '申请时间',
+  `HY_SYCP_SY_Name` varchar(255) DEFAULT NULL COMMENT '申请试用医疗器械通用名称',
+  `HY_SYCP_SY_XHGG` varchar(255) DEFAULT NULL COMMENT '申请试用医疗器械产品型号规格',
+  `HY_SYCP_SY_ZCSB` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_SY_ZCSB',
+  `HY_SYCP_SY_SCCJ` varchar(255) DEFAULT NULL COMMENT '境内医疗器械产品或进口医疗器械产品生产厂家',
+  `HY_SYCP_SY_GYS` varchar(255) DEFAULT NULL COMMENT '境内医疗器械产品或进口医疗器械产品配送商',
+  `HY_SYCP_SY_SPXN_JGZC_SYFW` text DEFAULT NULL COMMENT 'HY_SYCP_SY_SPXN_JGZC_SYFW',
+  `HY_SYCP_SY_PZWH` varchar(255) DEFAULT NULL COMMENT '医疗器械注册证编号/备案编号',
+  `HY_SYCP_SY_ZLBZ` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_SY_ZLBZ',
+  `HY_SYCP_SY_ZXGG` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_SY_ZXGG',
+  `HY_SYCP_SY_YXQ` int DEFAULT NULL COMMENT 'HY_SYCP_SY_YXQ',
+  `HY_SYCP_SY_CCTJ` varchar(255) DEFAULT NULL COMMENT '医疗器械保存贮存条件',
+  `HY_SYCP_SY_ZCCCJ` decimal(18,4) DEFAULT NULL COMMENT 'HY_SYCP_SY_ZCCCJ',
+  `HY_SYCP_SY_SGSJ` decimal(18,4) DEFAULT NULL COMMENT 'HY_SYCP_SY_SGSJ',
+  `HY_SYCP_SY_PFJ` decimal(18,4) DEFAULT NULL COMMENT '医疗器械出厂批发价格',
+  `HY_SYCP_SY_SQYY` text DEFAULT NULL COMMENT '申请试用医疗器械原因及用途',
+  PRIMARY KEY (`HY_SYCP_SY_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYCP_UPDATE_CERTIF (Models/SYCP_UPDATE_CERTIF.cs)
+CREATE TABLE `hy_sycp_update_certif` (
+  `HY_SYCP_UPDATE_CERTIF_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_SYCP_UPDATE_CERTIF_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '产品编号',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_1` varchar(255) DEFAULT NULL COMMENT '医械批准证号',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_1_HQRQ` datetime DEFAULT NULL COMMENT '获取日期',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_1_SXRQ` datetime DEFAULT NULL COMMENT '失效日期',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_2` varchar(255) DEFAULT NULL COMMENT '医械生产许可证号',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_2_HQRQ` datetime DEFAULT NULL COMMENT '获取日期(HY_SYCP_UPDATE_CERTIF_YX_PZWH_2_HQRQ)',
+  `HY_SYCP_UPDATE_CERTIF_YX_PZWH_2_SXRQ` datetime DEFAULT NULL COMMENT '失效日期(HY_SYCP_UPDATE_CERTIF_YX_PZWH_2_SXRQ)',
+  `HY_SYCP_UPDATE_CERTIF_UserId` bigint DEFAULT NULL COMMENT '单据创建者Id,关联用户表ID',
+  `HY_SYCP_UPDATE_CERTIF_Time` datetime DEFAULT NULL COMMENT '单据创建时间',
+  PRIMARY KEY (`HY_SYCP_UPDATE_CERTIF_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYCP_YXModel (Models/Model.cs)
+CREATE TABLE `hy_sycp_yx` (
+  `HY_SYCP_YX_Id` bigint NOT NULL AUTO_INCREMENT COMMENT 'HY_SYCP_YX_Id',
+  `HY_SYCP_YX_CP_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_SYCP_YX_SJTYM` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SJTYM',
+  `HY_SYCP_YX_SJYWM` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SJYWM',
+  `HY_SYCP_YX_SJHXM` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SJHXM',
+  `HY_SYCP_YX_BYFS` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_BYFS',
+  `HY_SYCP_YX_SB` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SB',
+  `HY_SYCP_YX_PZWH_1` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_1',
+  `HY_SYCP_YX_PZWH_1_HQRQ` datetime DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_1_HQRQ',
+  `HY_SYCP_YX_PZWH_1_SXRQ` datetime DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_1_SXRQ',
+  `HY_SYCP_YX_PZWH_2` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_2',
+  `HY_SYCP_YX_PZWH_2_HQRQ` datetime DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_2_HQRQ',
+  `HY_SYCP_YX_PZWH_2_SXRQ` datetime DEFAULT NULL COMMENT 'HY_SYCP_YX_PZWH_2_SXRQ',
+  `HY_SYCP_YX_IS_JKSP` tinyint DEFAULT NULL COMMENT 'HY_SYCP_YX_IS_JKSP',
+  `HY_SYCP_YX_ZD` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_ZD',
+  `HY_SYCP_YX_SHFWJG` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SHFWJG',
+  `HY_SYCP_YX_CCTJ` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_CCTJ',
+  `HY_SYCP_YX_ZGFL` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_ZGFL',
+  `HY_SYCP_YX_CLMC` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_CLMC',
+  `HY_SYCP_YX_YBBM` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_YBBM',
+  `HY_SYCP_YX_ZBLSH` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_ZBLSH',
+  `HY_SYCP_YX_BZGG` varchar(255) DEFAULT NULL COMMENT '包装规格',
+  `HY_SYCP_YX_JX` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_JX',
+  `HY_SYCP_YX_SCQY` varchar(255) DEFAULT NULL COMMENT '生产企业',
+  `HY_SYCP_YX_SCQYXKZH` varchar(255) DEFAULT NULL COMMENT '生产企业许可证号',
+  `HY_SYCP_YX_SCQYXKZSXRQ` datetime DEFAULT NULL COMMENT 'HY_SYCP_YX_SCQYXKZSXRQ',
+  `HY_SYCP_YX_SCQYZZDZDH` varchar(255) DEFAULT NULL COMMENT 'HY_SYCP_YX_SCQYZZDZDH',
+  PRIMARY KEY (`HY_SYCP_YX_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- _SYKSModel (Models/_SYKSModel.cs)
+CREATE TABLE `HY_SYKS` (
+  `HY_SYKS_Id` int NOT NULL AUTO_INCREMENT,
+  `HY_SYKS_User_Id` int DEFAULT NULL,
+  `HY_SYKS_User_Dept_Id` int DEFAULT NULL,
+  `HY_SYKS_Name` varchar(255) DEFAULT NULL,
+  `HY_SYKS_FDDBR` varchar(255) DEFAULT NULL,
+  `HY_SYKS_FZJG` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYLX` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_ZCDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_CKDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_JYFW` text DEFAULT NULL,
+  `HY_SYKS_FZRQ` datetime DEFAULT NULL,
+  `HY_SYKS_SXRQ` datetime DEFAULT NULL,
+  `HY_SYKS_ZJXZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_ZCZJ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_YYZZZCZH` varchar(255) DEFAULT NULL,
+  `HY_SYKS_YYZZDJJG` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYLXR` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYLXR_SFZH` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYLXR_LXDH` varchar(255) DEFAULT NULL,
+  `HY_SYKS__QYZLXY` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYGHNL` varchar(255) DEFAULT NULL,
+  `HY_SYKS_QYZLBZTXQK` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SFQDZBXY` tinyint(1) DEFAULT NULL,
+  `HY_SYKS_ZBKSSJ` datetime DEFAULT NULL,
+  `HY_SYKS_ZBJSSJ` datetime DEFAULT NULL,
+  `HY_SYKS_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_SYKS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_JBModel (Models/SYKS_JBModel.cs)
+CREATE TABLE `hy_syks_jb` (
+  `HY_SYKS_JB_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键',
+  `HY_SYKS_JB_Code` varchar(255) DEFAULT NULL COMMENT '编码',
+  `HY_SYKS_JB_Name` varchar(255) DEFAULT NULL COMMENT '药企名称',
+  `HY_SYKS_JB_Name_Simple` varchar(255) DEFAULT NULL COMMENT '药企简称',
+  `HY_SYKS_JB_Name_Corp` varchar(255) DEFAULT NULL COMMENT '法定代表人',
+  `HY_SYKS_JB_TYSHXYDM` varchar(255) DEFAULT NULL COMMENT '统一社会信用代码',
+  `HY_SYKS_JB_Type` varchar(255) DEFAULT NULL COMMENT '单位性质 大型上市药企/中型药企/小型药企/微型药企',
+  `HY_SYKS_JB_HYBM` varchar(255) DEFAULT NULL COMMENT '行业编码',
+  `HY_SYKS_JB_DQBM` varchar(255) DEFAULT NULL COMMENT '地区编码',
+  `HY_SYKS_JB_JYXKZ` varchar(255) DEFAULT NULL COMMENT '经营许可证/备案凭证',
+  `HY_SYKS_JB_BAPZH` varchar(255) DEFAULT NULL COMMENT '备案凭证号',
+  `HY_SYKS_JB_SCXKZ` varchar(255) DEFAULT NULL COMMENT '生产许可证',
+  `HY_SYKS_JB_YLJGZYXKZH` varchar(255) DEFAULT NULL COMMENT '医疗机构执业许可证编号',
+  `HY_SYKS_JB_Material_Class` varchar(255) DEFAULT NULL COMMENT '经营范围（限定的类型）（毒、麻、精、普、器、消）',
+  `HY_SYKS_JB_IS_Customer` tinyint(1) DEFAULT NULL COMMENT '是否客户',
+  `HY_SYKS_JB_IS_Supplier` tinyint(1) DEFAULT NULL COMMENT '是否供应商',
+  `HY_SYKS_JB_SPZT` int unsigned DEFAULT NULL COMMENT '创建、审批状态',
+  PRIMARY KEY (`HY_SYKS_JB_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_SPLModel (Models/SYCPModel.cs)
+CREATE TABLE `HY_SYKS_SPL` (
+  `HY_SYKS_SPL_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键',
+  `HY_SYKS_SPL_SYKS_JB_Code` varchar(255) DEFAULT NULL COMMENT '药企编码',
+  `HY_SYKS_SPL_Seq` bigint DEFAULT NULL COMMENT '顺序',
+  `HY_SYKS_SPL_User_Id` bigint DEFAULT NULL COMMENT '用户ID',
+  `HY_SYKS_SPL_Stus` int DEFAULT NULL COMMENT '审批状态',
+  `HY_SYKS_SPL_Comment` text DEFAULT NULL COMMENT '审批意见',
+  PRIMARY KEY (`HY_SYKS_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_SYModel (Models/SYKS_SYModel.cs)
+CREATE TABLE `hy_syks_sy` (
+  `HY_SYKS_SY_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_SYKS_SY_User_Id` bigint DEFAULT NULL,
+  `HY_SYKS_SY_User_Dept_Id` bigint DEFAULT NULL,
+  `HY_SYKS_SY_Name` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_FDDBR` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_FZJG` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYLX` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_ZCDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_CKDZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_JYFW` text DEFAULT NULL,
+  `HY_SYKS_SY_FZRQ` datetime DEFAULT NULL,
+  `HY_SYKS_SY_SXRQ` datetime DEFAULT NULL,
+  `HY_SYKS_SY_ZJXZ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_ZCZJ` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_YYZZZCZH` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_YYZZDJJG` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYLXR` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYLXR_SFZH` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYLXR_LXDH` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYZLXY` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYGHNL` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_QYZLBZTXQK` varchar(255) DEFAULT NULL,
+  `HY_SYKS_SY_SFQDZBXY` tinyint DEFAULT NULL,
+  `HY_SYKS_SY_ZBKSSJ` datetime DEFAULT NULL,
+  `HY_SYKS_SY_ZBJSSJ` datetime DEFAULT NULL,
+  `HY_SYKS_SY_SYKS_Code` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_SYKS_SY_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_SY_SQWTModel (Models/SYKS_SY_SQWTModel.cs)
+CREATE TABLE `HY_SYKS_SY_SQWT` (
+  `HY_SYKS_SY_SQWT_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '主键',
+  `HY_SYKS_SY_SQWT_SYKS_Code` varchar(255) DEFAULT NULL COMMENT '药企编码',
+  `HY_SYKS_SY_SQWT_Name` varchar(255) DEFAULT NULL COMMENT '委托人',
+  `HY_SYKS_SY_SQWT_KSSJ` datetime DEFAULT NULL COMMENT '开始时间',
+  `HY_SYKS_SY_SQWT_JSSJ` datetime DEFAULT NULL COMMENT '结束时间',
+  `HY_SYKS_SY_SQWT_PZFW` text DEFAULT NULL COMMENT '品种范围',
+  PRIMARY KEY (`HY_SYKS_SY_SQWT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_UPDATE_CERTIF (Models/SYKS_UPDATE_CERTIF.cs)
+CREATE TABLE `hy_syks_update_certif` (
+  `HY_SYKS_UPDATE_CERTIF_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_SYKS_UPDATE_CERTIF_SYKS_Code` varchar(255) DEFAULT NULL COMMENT '所有科室编号',
+  `HY_SYKS_UPDATE_CERTIF_FZRQ` datetime DEFAULT NULL COMMENT '开户日期',
+  `HY_SYKS_UPDATE_CERTIF_SXRQ` datetime DEFAULT NULL COMMENT '失效日期',
+  `HY_SYKS_UPDATE_CERTIF_UserId` bigint DEFAULT NULL COMMENT '单据创建者Id,关联用户表ID',
+  `HY_SYKS_UPDATE_CERTIF_Time` datetime DEFAULT NULL COMMENT '单据创建时间',
+  PRIMARY KEY (`HY_SYKS_UPDATE_CERTIF_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- SYKS_UPDATE_ZB (Models/SYKS_UPDATE_ZB.cs)
+CREATE TABLE `hy_syks_update_zb` (
+  `HY_SYKS_UPDATE_ZB_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_SYKS_UPDATE_ZB_SYKS_Code` varchar(255) DEFAULT NULL,
+  `HY_SYKS_UPDATE_ZB_FZRQ` datetime DEFAULT NULL,
+  `HY_SYKS_UPDATE_ZB_SXRQ` datetime DEFAULT NULL,
+  `HY_SYKS_UPDATE_ZB_UserId` bigint DEFAULT NULL,
+  `HY_SYKS_UPDATE_ZB_Time` datetime DEFAULT NULL,
+  PRIMARY KEY (`HY_SYKS_UPDATE_ZB_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- UDI_21Model (Models/UDI_21Model.cs)
+CREATE TABLE `hy_udi_21` (
+  `HY_UDI_21_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '21码ID',
+  `HY_UDI_21_JS` varchar(255) DEFAULT NULL COMMENT '21码级数',
+  `HY_UDI_21_SG` varchar(255) DEFAULT NULL COMMENT '21码上根',
+  `HY_UDI_21_Z` varchar(255) DEFAULT NULL COMMENT '21码',
+  `HY_UDI_21_XH` varchar(255) DEFAULT NULL COMMENT '21码子根',
+  `HY_UDI_21_NBPX` varchar(255) DEFAULT NULL COMMENT '21组合码序号',
+  PRIMARY KEY (`HY_UDI_21_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- UserModel (Models/UserModel.cs)
+CREATE TABLE `hy_user` (
+  `HY_User_Id` int NOT NULL AUTO_INCREMENT,
+  `HY_User_Name` varchar(255) DEFAULT NULL,
+  `HY_User_Pwd` varchar(255) DEFAULT NULL,
+  `HY_User_Dept_Id` int DEFAULT NULL,
+  `HY_User_Sex` varchar(255) DEFAULT NULL,
+  `HY_User_Nation` varchar(255) DEFAULT NULL,
+  `HY_User_Birth` datetime DEFAULT NULL,
+  `HY_User_Record` varchar(255) DEFAULT NULL,
+  `HY_User_Major` varchar(255) DEFAULT NULL,
+  `HY_User_PID` varchar(255) DEFAULT NULL,
+  `HY_User_Phone` varchar(255) DEFAULT NULL,
+  `HY_User_Mail` varchar(255) DEFAULT NULL,
+  `HY_User_Position` varchar(255) DEFAULT NULL,
+  `HY_User_Sales_Posi` varchar(255) DEFAULT NULL,
+  `HY_User_Sales_Cus` varchar(255) DEFAULT NULL,
+  `HY_User_Training` text DEFAULT NULL,
+  `HY_User_Health` text DEFAULT NULL,
+  `HY_User_WorkInfo` text DEFAULT NULL,
+  `HY_User_Is_Certif` tinyint DEFAULT NULL,
+  `HY_User_Certif_KSRQ` datetime DEFAULT NULL,
+  `HY_User_Certif_JSRQ` datetime DEFAULT NULL,
+  PRIMARY KEY (`HY_User_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- UserPermissionModel (Models/UserPermissionModel.cs)
+CREATE TABLE `hy_user_permission` (
+  `HY_User_Permission_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_User_Permission_User_Id` bigint DEFAULT NULL COMMENT '用户Id',
+  `HY_User_Permission_Menu_Code` int DEFAULT NULL COMMENT '菜单代码',
+  PRIMARY KEY (`HY_User_Permission_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_CKD_DSModel (Models/XS_CKD_DSModel.cs)
+CREATE TABLE `hy_xs_ckd_ds` (
+  `HY_XS_CKD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_CKD_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DS_Seq` int DEFAULT NULL,
+  `HY_XS_CKD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DS_XSD_XSSL` int DEFAULT NULL,
+  `HY_XS_CKD_DS_CKSL` int DEFAULT NULL,
+  `HY_XS_CKD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_XS_CKD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_CKD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_CKD_DS_DetailModel (Models/XS_CKD_DS_DetailModel.cs)
+CREATE TABLE `hy_xs_ckd_ds_detail` (
+  `HY_XS_CKD_DS_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT COMMENT 'HY_XS_CKD_DS_DETAIL_Id',
+  `HY_XS_CKD_DS_DETAIL_CKD_DT_Code` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_CKD_DT_Code',
+  `HY_XS_CKD_DS_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_SYCP_Code',
+  `HY_XS_CKD_DS_DETAIL_DI` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_DI',
+  `HY_XS_CKD_DS_DETAIL_PI` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_PI',
+  `HY_XS_CKD_DS_DETAIL_UDI` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_UDI',
+  `HY_XS_CKD_DS_DETAIL_01` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_01',
+  `HY_XS_CKD_DS_DETAIL_11` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_11',
+  `HY_XS_CKD_DS_DETAIL_17` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_17',
+  `HY_XS_CKD_DS_DETAIL_10` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_10',
+  `HY_XS_CKD_DS_DETAIL_21` varchar(255) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_21',
+  `HY_XS_CKD_DS_DETAIL_Count` int DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_Count',
+  `HY_XS_CKD_DS_DETAIL_Stus` tinyint(1) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_Stus',
+  `HY_XS_CKD_DS_DETAIL_BZWG_IS_Certif` tinyint(1) DEFAULT NULL COMMENT 'HY_XS_CKD_DS_DETAIL_BZWG_IS_Certif',
+  PRIMARY KEY (`HY_XS_CKD_DS_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_CKD_DTModel (Models/XS_CKD_DTModel.cs)
+CREATE TABLE `hy_xs_ckd_dt` (
+  `HY_XS_CKD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_CKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DT_XSD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DT_Date` datetime DEFAULT NULL,
+  `HY_XS_CKD_DT_User_Id` int DEFAULT NULL,
+  `HY_XS_CKD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_XS_CKD_DT_KH_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_DT_ZY` text DEFAULT NULL,
+  `HY_XS_CKD_DT_SPZT` int DEFAULT NULL,
+  `HY_XS_CKD_DT_SHY_User_Id` int DEFAULT NULL,
+  `HY_XS_CKD_DT_XSY_User_Id` int DEFAULT NULL,
+  `HY_XS_CKD_DT_KHDZ` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_CKD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_CKD_SPLModel (Models/XS_CKD_SPLModel.cs)
+CREATE TABLE `hy_xs_ckd_spl` (
+  `HY_XS_CKD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_CKD_SPL_CKD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_CKD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_XS_CKD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_XS_CKD_SPL_Stus` int DEFAULT NULL,
+  `HY_XS_CKD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_CKD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_HHD_DSModel (Models/XS_HHD_DSModel.cs)
+CREATE TABLE `hy_xs_hhd_ds` (
+  `HY_XS_HHD_DS_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '销售单ID',
+  `HY_XS_HHD_DS_DT_Code` varchar(255) DEFAULT NULL COMMENT '销售单编码',
+  `HY_XS_HHD_DS_Seq` int DEFAULT NULL COMMENT '序号,录入顺序，自增',
+  `HY_XS_HHD_DS_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '销售退货单中产品代码,关联产品表',
+  `HY_XS_HHD_DS_SYCP_DI` varchar(255) DEFAULT NULL COMMENT '销售退货产品DI码,关联产品表',
+  `HY_XS_HHD_DS_XSD_XSSL` int DEFAULT NULL COMMENT '该产品的销售数量',
+  `HY_XS_HHD_DS_HHSL` int DEFAULT NULL COMMENT '该产品的退货数量',
+  `HY_XS_HHD_DS_DJ` decimal(18,4) DEFAULT NULL COMMENT '该产品的单价',
+  `HY_XS_HHD_DS_ZJ` decimal(18,4) DEFAULT NULL COMMENT '该产品的总价',
+  `HY_XS_HHD_DS_Valiable` tinyint(1) DEFAULT NULL COMMENT '该明细是否有效',
+  PRIMARY KEY (`HY_XS_HHD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_HHD_DS_DetailModel (Models/XS_HHD_DS_DetailModel.cs)
+CREATE TABLE `hy_xs_hhd_ds_detail` (
+  `HY_XS_HHD_DS_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_HHD_DS_DETAIL_HHD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_DI` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_PI` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_UDI` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_01` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_11` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_17` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_10` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_21` varchar(255) DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_Count` int DEFAULT NULL,
+  `HY_XS_HHD_DS_DETAIL_Stus` tinyint(1) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_HHD_DS_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_HHD_DTModel (Models/XS_HHD_DTModel.cs)
+CREATE TABLE `hy_xs_hhd_dt` (
+  `HY_XS_HHD_DT_Id` bigint NOT NULL AUTO_INCREMENT COMMENT '销售退货单ID',
+  `HY_XS_HHD_DT_Code` varchar(255) DEFAULT NULL COMMENT '销售退货单编码',
+  `HY_XS_HHD_DT_XSD_DT_Code` varchar(255) DEFAULT NULL COMMENT '由那个销售单产生的退货',
+  `HY_XS_HHD_DT_Date` datetime DEFAULT NULL COMMENT '单据日期',
+  `HY_XS_HHD_DT_User_Id` int DEFAULT NULL COMMENT '经手人ID,关联用户表ID',
+  `HY_XS_HHD_DT_Dept_Id` int DEFAULT NULL COMMENT '部门ID,关联部门表ID',
+  `HY_XS_HHD_DT_KH_Code` varchar(255) DEFAULT NULL COMMENT '客户编码,关联客户表编码',
+  `HY_XS_HHD_DT_ZY` text DEFAULT NULL COMMENT '摘要',
+  `HY_XS_HHD_DT_SPZT` int DEFAULT NULL COMMENT '审批状态编码',
+  PRIMARY KEY (`HY_XS_HHD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_HHD_SPLModel (Models/XS_HHD_SPLModel.cs)
+CREATE TABLE `hy_xs_hhd_spl` (
+  `HY_XS_HHD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_HHD_SPL_HHD_DT_Code` varchar(255) DEFAULT NULL COMMENT '销售退货单据编码',
+  `HY_XS_HHD_SPL_Seq` bigint DEFAULT NULL COMMENT '序号',
+  `HY_XS_HHD_SPL_User_Id` bigint DEFAULT NULL COMMENT '审核人Id,关联用户表ID',
+  `HY_XS_HHD_SPL_Stus` int DEFAULT NULL COMMENT '审批状态',
+  `HY_XS_HHD_SPL_Comment` text DEFAULT NULL COMMENT '审核/审批备注',
+  PRIMARY KEY (`HY_XS_HHD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_THD_DSModel (Models/XS_THD_DSModel.cs)
+CREATE TABLE `hy_xs_thd_ds` (
+  `HY_XS_THD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_THD_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_Seq` int DEFAULT NULL,
+  `HY_XS_THD_DS_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_SYCP_DI` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_XSD_XSSL` int DEFAULT NULL,
+  `HY_XS_THD_DS_THSL` int DEFAULT NULL,
+  `HY_XS_THD_DS_DJ` decimal(18,4) DEFAULT NULL,
+  `HY_XS_THD_DS_ZJ` decimal(18,4) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_THD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_THD_DS_DetailModel (Models/XS_THD_DS_DetailModel.cs)
+CREATE TABLE `hy_xs_thd_ds_detail` (
+  `HY_XS_THD_DS_DETAIL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_THD_DS_DETAIL_THD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_DI` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_PI` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_UDI` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_01` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_11` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_17` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_10` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_21` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_Count` int DEFAULT NULL,
+  `HY_XS_THD_DS_DETAIL_Stus` tinyint(1) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_THD_DS_DETAIL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_THD_DTModel (Models/XS_THD_DTModel.cs)
+CREATE TABLE `hy_xs_thd_dt` (
+  `HY_XS_THD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_THD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DT_XSD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DT_Date` datetime DEFAULT NULL,
+  `HY_XS_THD_DT_User_Id` int DEFAULT NULL,
+  `HY_XS_THD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_XS_THD_DT_KH_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_DT_ZY` text DEFAULT NULL,
+  `HY_XS_THD_DT_SPZT` int DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_THD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_THD_SPLModel (Models/XS_THD_SPLModel.cs)
+CREATE TABLE `hy_xs_thd_spl` (
+  `HY_XS_THD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_THD_SPL_THD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_THD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_XS_THD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_XS_THD_SPL_Stus` int DEFAULT NULL,
+  `HY_XS_THD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_THD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_XSD_DSModel (Models/XS_XSD_DSModel.cs)
+CREATE TABLE `hy_xs_xsd_ds` (
+  `HY_XS_XSD_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_XSD_DS_DT_Code` varchar(255) DEFAULT NULL COMMENT '销售出库单单号',
+  `HY_XS_XSD_DS_SYCP_Code` varchar(255) DEFAULT NULL COMMENT '订单申请编码',
+  `HY_XS_XSD_DS_Seq` int DEFAULT NULL,
+  `HY_XS_XSD_DS_SYCP_DI` varchar(255) DEFAULT NULL COMMENT '物联网编码',
+  `HY_XS_XSD_DS_XSSL` int DEFAULT NULL COMMENT '销售数量',
+  `HY_XS_XSD_DS_CKSL` int DEFAULT NULL COMMENT '这里可以理解为发货数量 实际出库数量',
+  `HY_XS_XSD_DS_THSL` int DEFAULT NULL COMMENT '退货数量',
+  `HY_XS_XSD_DS_HHSL` int DEFAULT NULL COMMENT '换货数量',
+  `HY_XS_XSD_DS_DJ` decimal(18,4) DEFAULT NULL COMMENT '单价',
+  `HY_XS_XSD_DS_ZJ` decimal(18,4) DEFAULT NULL COMMENT '总价',
+  PRIMARY KEY (`HY_XS_XSD_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_XSD_DTModel (Models/XS_XSD_DTModel.cs)
+CREATE TABLE `hy_xs_xsd_dt` (
+  `HY_XS_XSD_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_XSD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_DDH` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_Date` datetime DEFAULT NULL,
+  `HY_XS_XSD_DT_SL` int DEFAULT NULL,
+  `HY_XS_XSD_DT_KH_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_Dept_Id` int DEFAULT NULL,
+  `HY_XS_XSD_DT_User_Id` int DEFAULT NULL,
+  `HY_XS_XSD_DT_YSFS` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_FPHM` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_FPRQ` datetime DEFAULT NULL,
+  `HY_XS_XSD_DT_SHDZ` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_ZY` text DEFAULT NULL,
+  `HY_XS_XSD_DT_SPZT` int DEFAULT NULL,
+  `HY_XS_XSD_DT_KH_JYDZ` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_KH_LXFS` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_DT_YYZZZCZH` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_XSD_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- XS_XSD_SPLModel (Models/XS_XSD_SPLModel.cs)
+CREATE TABLE `hy_xs_xsd_spl` (
+  `HY_XS_XSD_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_XS_XSD_SPL_XSD_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_XS_XSD_SPL_Seq` bigint DEFAULT NULL,
+  `HY_XS_XSD_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_XS_XSD_SPL_Stus` int DEFAULT NULL,
+  `HY_XS_XSD_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_XS_XSD_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- YHJL_DSModel (Models/YHJL_DTModel.cs)
+CREATE TABLE `hy_yhjl_ds` (
+  `HY_YHJL_DS_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_YHJL_DS_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS__SYCP_Code` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_DI` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_PI` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_UDI` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_01` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_11` varchar(255) DEFAULT NULL,
+  `HY_YHJK_DS_17` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_10` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_21` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DS_Count` int DEFAULT NULL,
+  `HY_YHJL_DS_Result` tinyint DEFAULT NULL,
+  `HY_YHJL_DS_Result_Ex` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`HY_YHJL_DS_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- YHJL_DTModel (Models/YHJL_DTModel.cs)
+CREATE TABLE `hy_yhjl_dt` (
+  `HY_YHJL_DT_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_YHJL_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_YHJL_DT_User_Id` int DEFAULT NULL,
+  `HY_YHJL_DT_Dept_Id` int DEFAULT NULL,
+  `HY_YHJL_DT_Date` datetime DEFAULT NULL,
+  `HY_YHJL_DT_ZY` text DEFAULT NULL,
+  `HY_YHJL_DT_Stus` int DEFAULT NULL,
+  PRIMARY KEY (`HY_YHJL_DT_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- YHJL_SPLModel (Models/YHJL_SPLModel.cs)
+CREATE TABLE `hy_yhjl_spl` (
+  `HY_YHJL_SPL_Id` bigint NOT NULL AUTO_INCREMENT,
+  `HY_YHJL_SPL_YHJL_DT_Code` varchar(255) DEFAULT NULL,
+  `HY_YHJL_SPL_Seq` bigint DEFAULT NULL,
+  `HY_YHJL_SPL_User_Id` bigint DEFAULT NULL,
+  `HY_YHJL_SPL_Stus` int DEFAULT NULL,
+  `HY_YHJL_SPL_Comment` text DEFAULT NULL,
+  PRIMARY KEY (`HY_YHJL_SPL_Id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- Entitys.udi_download_di (Entitys/manage_udidi_download.cs)
+CREATE TABLE `udi_download_di` (
+  `id` int NOT NULL AUTO_INCREMENT,
+  `uploadType` varchar(255) DEFAULT NULL COMMENT '数据申报类型：add:新增,modify：修改编辑,change：公示数据变更',
+  `deviceRecordKey` varchar(255) DEFAULT NULL COMMENT '当数据申报类型为 modify 或 change 时，数据库记录key 必填',
+  `ZXXSDYCPBS` varchar(255) DEFAULT NULL COMMENT '最小销售单元产品标识',
+  `ZXXSDYZSYDYDSL` int DEFAULT NULL COMMENT '最小销售单元中使用单元的数量',
+  `SYDYCPBS` varchar(255) DEFAULT NULL COMMENT '使用单元产品标识',
+  `CPBSBMTXMC` varchar(255) DEFAULT NULL COMMENT '产品标识编码体系名称，如 GS1，MA 码（IDcode）',
+  `SFYBTZJBS` int DEFAULT NULL COMMENT '是否包含本体标识； 1 是 0 否',
+  `BTCPBSYZXXSDYCPBSSFYZ` int DEFAULT NULL COMMENT '是否与最小销售单元产品标识是否一致；1 是 0 否',
+  `BTCPBS` varchar(255) DEFAULT NULL COMMENT '本体产品标识',
+  `BSZT` varchar(255) DEFAULT NULL COMMENT '标识载体，1 一维码,2 二维码，3 RFID，4 其他；',
+  `SFYZCBAYZ` int DEFAULT NULL COMMENT '是否与注册/备案标识一致； 1 是 0 否',
+  `ZCBACPBS` varchar(255) DEFAULT NULL COMMENT '注册/备案产品标识',
+  `CPBSFBRQ` datetime DEFAULT NULL COMMENT '产品标识发布时间',
+  `CPMCTYMC` varchar(255) DEFAULT NULL COMMENT '产品名称/通用名称',
+  `SPMC` varchar(255) DEFAULT NULL COMMENT '商品名称',
+  `GGXH` varchar(255) DEFAULT NULL COMMENT '规格型号',
+  `SFWBLZTLCP` int DEFAULT NULL COMMENT '是否为包类/组套类产品：1 是 0 否',
+  `CPMS` text DEFAULT NULL COMMENT '产品描述信息',
+  `CPHHHBH` varchar(255) DEFAULT NULL COMMENT '产品货号或编号',
+  `CPLX` int DEFAULT NULL COMMENT '产品类型：1 器械 ； 2 体外诊断试剂',
+  `FLBM` varchar(255) DEFAULT NULL COMMENT '器械目录分类代码',
+  `YFLBM` varchar(255) DEFAULT NULL COMMENT '原器械目录代码',
+  `YLQXZCRBARMC` varchar(255) DEFAULT NULL COMMENT '注册/备案人名称',
+  `YLQXZCRBARYWMC` varchar(255) DEFAULT NULL COMMENT '注册/备案证对应的注册人/备案人的英文名称',
+  `TYSHXYDM` varchar(255) DEFAULT NULL COMMENT '统一社会信用代码',
+  `ZCZBHHZBAPZBH` varchar(255) DEFAULT NULL COMMENT '注册/备案证号，多个之间用英文状态‘,’分隔',
+  `HCHZSB` int DEFAULT NULL COMMENT '耗材或者设备：0 耗材， 1 设备',
+  `SFBJWYCXSY` int DEFAULT NULL COMMENT '标记为一次性使用：0 否， 1 是',
+  `ZDCFSYCS` int DEFAULT NULL COMMENT '最大重复使用次数',
+  `SFWWJBZ` int DEFAULT NULL COMMENT '是否为无菌包装：是否为无菌包装：1 是 0 否',
+  `SYQSFXYJXMJ` int DEFAULT NULL COMMENT '使用前是否需要进行灭菌；1 是 0 否',
+  `MJFS` varchar(255) DEFAULT NULL COMMENT '灭菌方式',
+  `YBBM` varchar(255) DEFAULT NULL COMMENT '27位的医保耗材分类编码',
+  `CGZMRAQXGXX` int DEFAULT NULL COMMENT '磁共振（MR）安全相关信息；0 安全 ，1 条件安全，2 不安全 ，3 说明书或标签上面不包括 MR 安全信息',
+  `TSCCHCZTJ` varchar(255) DEFAULT NULL COMMENT '特殊存储或操作条件',
+  `TSCCSM` text DEFAULT NULL COMMENT '特殊使用尺寸说明',
+  `SCBSSFBHPH` int DEFAULT NULL COMMENT '生产标识是否包含批号：1 是 0 否',
+  `SCBSSFBHXLH` int DEFAULT NULL COMMENT '生产标识是否包含序列号：1 是 0 否',
+  `SCBSSFBHSCRQ` int DEFAULT NULL COMMENT '生产标识是否包含生产日期：1 是 0 否',
+  `SCBSSFBHSXRQ` int DEFAULT NULL COMMENT '生产标识是否包含失效日期：1 是 0 否',
+  `QTXXDWZLJ` text DEFAULT NULL COMMENT '其他信息的网址链接',
+  `TSRQ` varchar(255) DEFAULT NULL COMMENT '退市日期',
+  `BGSM` text DEFAULT NULL COMMENT '变更说明',
+  `BSSJZT` varchar(255) DEFAULT NULL COMMENT '变更说明(BSSJZT)',
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- Entitys.udi_download_di_deviceclinical (Entitys/manage_udidi_download.cs)
+CREATE TABLE `udi_download_di_deviceclinical` (
+  `id` int NOT NULL AUTO_INCREMENT,
+  `di` varchar(255) DEFAULT NULL,
+  `LCSYCCLX` varchar(255) DEFAULT NULL,
+  `CCZ` int DEFAULT NULL,
+  `CCDW` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- Entitys.udi_download_di_devicepackage (Entitys/manage_udidi_download.cs)
+CREATE TABLE `udi_download_di_devicepackage` (
+  `id` int NOT NULL AUTO_INCREMENT,
+  `di` varchar(255) DEFAULT NULL,
+  `BZCPBS` varchar(255) DEFAULT NULL,
+  `BZNHXYJBZCPBS` varchar(255) DEFAULT NULL,
+  `BZNHXYJCPBSSL` int DEFAULT NULL,
+  `CPBZJB` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- Entitys.udi_download_di_devicestorage (Entitys/manage_udidi_download.cs)
+CREATE TABLE `udi_download_di_devicestorage` (
+  `id` int NOT NULL AUTO_INCREMENT,
+  `di` varchar(255) DEFAULT NULL,
+  `CCHCZTJ` varchar(255) DEFAULT NULL,
+  `ZDZ` int DEFAULT NULL,
+  `ZGZ` int DEFAULT NULL,
+  `JLDW` varchar(255) DEFAULT NULL,
+  PRIMARY KEY (`id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

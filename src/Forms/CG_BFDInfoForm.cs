@@ -1,0 +1,160 @@
+using ERP.Models;
+using SqlSugar;
+using Sunny.UI;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ERP.Forms
+{
+    /// <summary>
+    /// Edits one 采购验收报废单 not yet in approval (opened from GlobalSearchPage): the header of
+    /// hy_cg_bfd_dt and its lines from hy_cg_bfd_ds (read-only). 确认 saves the date and 摘要.
+    /// </summary>
+    public class CG_BFDInfoForm : UIForm
+    {
+        public delegate void RefreshDelegate();
+        public event RefreshDelegate Refresh;
+
+        private CG_BFD_DTModel model;
+
+        public CG_BFDInfoForm(CG_BFD_DTModel model)
+        {
+            InitializeComponent();
+            this.model = model;
+            WindowState = FormWindowState.Maximized;
+            Load += CG_BFDInfoForm_Load;
+        }
+
+        internal static SqlSugarClient NewDb()
+        {
+            return new SqlSugarClient(new ConnectionConfig()
+            {
+                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
+                DbType = SqlSugar.DbType.MySql,
+                IsAutoCloseConnection = true,
+            });
+        }
+
+        private void CG_BFDInfoForm_Load(object sender, EventArgs e)
+        {
+            SqlSugarClient db = NewDb();
+            model = db.Queryable<CG_BFD_DTModel>().Where(it => it.HY_CG_BFD_DT_Code == model.HY_CG_BFD_DT_Code).First();
+            UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_CG_BFD_DT_User_Id).First();
+            DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_CG_BFD_DT_Dept_Id).First();
+            uiTextBox_HY_CG_BFD_DT_Code.Text = model.HY_CG_BFD_DT_Code;
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code.Text = model.HY_CG_BFD_DT_SHD_DT_Code;
+            uiDatePicker_HY_CG_BFD_DT_Date.Value = model.HY_CG_BFD_DT_Date ?? DateTime.Now.Date;
+            uiTextBox_HY_CG_BFD_DT_User_Id.Text = user == null ? "" : user.HY_User_Name;
+            uiTextBox_HY_CG_BFD_DT_Dept_Id.Text = dept == null ? "" : dept.HY_Dept_Name;
+            uiTextBox_HY_CG_BFD_DT_ZY.Text = model.HY_CG_BFD_DT_ZY;
+            uiTextBox_HY_CG_BFD_DT_Code.Enabled = false;
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code.Enabled = false;
+            uiTextBox_HY_CG_BFD_DT_User_Id.Enabled = false;
+            uiTextBox_HY_CG_BFD_DT_Dept_Id.Enabled = false;
+            AddLineColumns(uiDataGridView1);
+            uiDataGridView1.DataSource = LoadLines(db, model.HY_CG_BFD_DT_Code);
+        }
+
+        /// <summary>The line grid's columns; CG_BFDInfoSPForm uses the same.</summary>
+        internal static void AddLineColumns(UIDataGridView grid)
+        {
+            grid.AddColumn("项次", "HY_CG_BFD_DS_Seq", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("产品编码", "HY_CG_BFD_DS_SYCP_Code", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("产品DI", "HY_CG_BFD_DS_SYCP_DI", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("采购数量", "HY_CG_BFD_DS_CGD_CGSL", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("报废数量", "HY_CG_BFD_DS_BFSL", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("单价", "HY_CG_BFD_DS_DJ", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("总价", "HY_CG_BFD_DS_ZJ", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("生产批号", "HY_CG_BFD_DS_SCPH", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("产品名称", "HY_SYCP_JB_Name", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("产品规格", "HY_SYCP_JB_GG", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.AddColumn("产品型号", "HY_SYCP_JB_XH", 100, DataGridViewContentAlignment.MiddleCenter, true);
+            grid.Init();
+        }
+
+        /// <summary>The document's lines, each with its product's name, spec and model.</summary>
+        internal static List<ViewCG_BFD_GridDataView> LoadLines(SqlSugarClient db, string code)
+        {
+            List<ViewCG_BFD_GridDataView> lines = new List<ViewCG_BFD_GridDataView>();
+            foreach (CG_BFD_DSModel item in db.Queryable<CG_BFD_DSModel>().Where(it => it.HY_CG_BFD_DS_DT_Code == code).OrderBy(it => it.HY_CG_BFD_DS_Seq).ToList())
+            {
+                ViewCG_BFD_GridDataView v = db.Queryable<SYCP_JBModel>().Where(it => it.HY_SYCP_JB_Code == item.HY_CG_BFD_DS_SYCP_Code).Select<ViewCG_BFD_GridDataView>().First() ?? new ViewCG_BFD_GridDataView();
+                foreach (var p in typeof(CG_BFD_DSModel).GetProperties()) p.SetValue(v, p.GetValue(item));
+                lines.Add(v);
+            }
+            return lines;
+        }
+
+        //确认
+        private void uiSymbolButton1_Click(object sender, EventArgs e)
+        {
+            model.HY_CG_BFD_DT_Date = uiDatePicker_HY_CG_BFD_DT_Date.Value.Date;
+            model.HY_CG_BFD_DT_ZY = uiTextBox_HY_CG_BFD_DT_ZY.Text;
+            NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_BFD_DT_Date, it.HY_CG_BFD_DT_ZY }).ExecuteCommand();
+            ShowSuccessTip("成功");
+            Refresh?.Invoke();
+            Close();
+        }
+
+        //取消
+        private void uiSymbolButton2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private T Field<T>(T box, string caption, string name, int x, int y, int width, int captionWidth = 92) where T : Control
+        {
+            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
+            box.Name = name;
+            box.Location = new Point(x + captionWidth, y);
+            box.Size = new Size(width, 29);
+            Controls.Add(box);
+            return box;
+        }
+
+        private void InitializeComponent()
+        {
+            uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
+            uiSymbolButton1 = new UISymbolButton() { Name = "uiSymbolButton1", Text = "确认" };
+            uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "取消", Symbol = 61453 };
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
+            SuspendLayout();
+            uiTextBox_HY_CG_BFD_DT_Code = Field(new UITextBox(), "报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
+            uiDatePicker_HY_CG_BFD_DT_Date = Field(new UIDatePicker(), "报废日期", "uiDatePicker_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_User_Id = Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_BFD_DT_Dept_Id = Field(new UITextBox(), "部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_BFD_DT_ZY = Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
+            uiDataGridView1.Location = new Point(6, 115);
+            uiDataGridView1.Size = new Size(1234, 480);
+            uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            uiSymbolButton1.Location = new Point(1030, 605);
+            uiSymbolButton1.Size = new Size(100, 35);
+            uiSymbolButton2.Location = new Point(1140, 605);
+            uiSymbolButton2.Size = new Size(100, 35);
+            uiSymbolButton1.Anchor = uiSymbolButton2.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            uiSymbolButton1.Click += new EventHandler(uiSymbolButton1_Click);
+            uiSymbolButton2.Click += new EventHandler(uiSymbolButton2_Click);
+            Controls.AddRange(new Control[] { uiDataGridView1, uiSymbolButton1, uiSymbolButton2 });
+            ClientSize = new Size(1246, 650);
+            Name = "CG_BFDInfoForm";
+            Padding = new Padding(2, 36, 2, 2);
+            Text = "采购验收报废单";
+            ((System.ComponentModel.ISupportInitialize)uiDataGridView1).EndInit();
+            ResumeLayout(false);
+        }
+
+        private UITextBox uiTextBox_HY_CG_BFD_DT_Code;
+        private UIDatePicker uiDatePicker_HY_CG_BFD_DT_Date;
+        private UITextBox uiTextBox_HY_CG_BFD_DT_SHD_DT_Code;
+        private UITextBox uiTextBox_HY_CG_BFD_DT_User_Id;
+        private UITextBox uiTextBox_HY_CG_BFD_DT_Dept_Id;
+        private UITextBox uiTextBox_HY_CG_BFD_DT_ZY;
+        private UIDataGridView uiDataGridView1;
+        private UISymbolButton uiSymbolButton1;
+        private UISymbolButton uiSymbolButton2;
+    }
+}
