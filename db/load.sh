@@ -7,18 +7,19 @@
 set -e
 cd "$(dirname "$0")"
 MYSQL="mysql --default-character-set=utf8mb4"
+DB="${ERP_DB:-erp}"   # another database name for a separate copy
 if [ "$1" = templates ]; then
-  $MYSQL erp < templates.sql
+  $MYSQL "$DB" < templates.sql
   exit 0
 fi
-$MYSQL <<'SQL'
-DROP DATABASE IF EXISTS erp;
-CREATE DATABASE erp CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+$MYSQL <<SQL
+DROP DATABASE IF EXISTS $DB;
+CREATE DATABASE $DB CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE USER IF NOT EXISTS 'erp'@'localhost' IDENTIFIED BY 'erp';
 CREATE USER IF NOT EXISTS 'erp'@'127.0.0.1' IDENTIFIED BY 'erp';
-GRANT ALL PRIVILEGES ON erp.* TO 'erp'@'localhost';
-GRANT ALL PRIVILEGES ON erp.* TO 'erp'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON $DB.* TO 'erp'@'localhost';
+GRANT ALL PRIVILEGES ON $DB.* TO 'erp'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
-$MYSQL erp < schema.sql
-$MYSQL erp < seed.sql
+$MYSQL "$DB" < schema.sql
+$MYSQL "$DB" < seed.sql

@@ -17,7 +17,7 @@ if [ -z "${DISPLAY:-}" ]; then
   pgrep -f "Xvfb :99" >/dev/null || { Xvfb :99 -screen 0 1600x1000x24 > /tmp/erp-xvfb.log 2>&1 & sleep 1; }
   export DISPLAY=:99
 fi
-if ! pgrep -f "link=scanner-port" >/dev/null; then
+if [ ! -e scanner-port ]; then
   socat pty,raw,echo=0,link=scanner-port pty,raw,echo=0,link=scanner-in > /tmp/erp-socat.log 2>&1 &
   sleep 1
 fi

@@ -23,7 +23,8 @@ namespace ERP.Tests
     public static class Db
     {
         public static readonly string Root = FindRoot();
-        private static readonly string Dump = Path.Combine(Path.GetTempPath(), "erp-tests-upgraded.sql");
+        public static readonly string Name = new MySqlConnectionStringBuilder(ConfigurationManager.AppSettings["SqlConnectionString"]).Database;
+        private static readonly string Dump = Path.Combine(Path.GetTempPath(), Name + "-tests-upgraded.sql");
         private static bool upgraded;
 
         private static string FindRoot()
@@ -43,7 +44,7 @@ namespace ERP.Tests
         }
 
         /// <summary>The base schema and seed, before any upgrade.</summary>
-        public static void LoadBase() { Shell("bash db/load.sh"); }
+        public static void LoadBase() { Shell("ERP_DB=" + Name + " bash db/load.sh"); }
 
         /// <summary>The database as the program leaves it after its first start.</summary>
         public static void Reset()
@@ -53,17 +54,17 @@ namespace ERP.Tests
                 LoadBase();
                 Ui.Run(() => { new Login().Dispose(); });
                 WaitUpgrade();
-                Shell("bash db/load.sh templates && mysqldump -uroot erp > " + Dump);
+                Shell("ERP_DB=" + Name + " bash db/load.sh templates && mysqldump -uroot " + Name + " > " + Dump);
                 upgraded = true;
                 return;
             }
-            Shell("mysql -uroot erp < " + Dump);
+            Shell("mysql -uroot " + Name + " < " + Dump);
         }
 
         public static void WaitUpgrade()
         {
             var watch = Stopwatch.StartNew();
-            while (Scalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='erp' AND table_name='hy_update'") == 0
+            while (Scalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema=DATABASE() AND table_name='hy_update'") == 0
                 || Scalar("SELECT COUNT(*) FROM hy_update") < 18)
             {
                 if (watch.Elapsed.TotalSeconds > 60) throw new TimeoutException("upgrade did not finish");
@@ -264,6 +265,21 @@ namespace ERP.Tests
         }
 
         public static T Field<T>(object target, string name) { return (T)Field(target, name); }
+
+        /// <summary>Opens a menu entry of Main (its text, e.g. "员工管理") as a click on it does,
+        /// and returns the page shown in Main's tab area.</summary>
+        public static Form Open(Main main, string entry)
+        {
+            var tree = Field<TreeView>(main, "treeView_Menu");
+            TreeNode node = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == entry);
+            Call(main, "OpenEntry", node);
+            Application.DoEvents();
+            TabPage tab = Field<TabControl>(main, "tabControl_Pages").SelectedTab;
+            return tab == null ? null : tab.Controls.OfType<Form>().FirstOrDefault();
+        }
+
+        /// <summary>Main for this user, shown, as the program opens it after the login.</summary>
+        public static Main OpenMain(int userId) { return Show(new Main(userId)); }
 
         /// <summary>Shows a form the way the program does, so its Load handler runs.</summary>
         public static T Show<T>(T form) where T : Form
