@@ -43,6 +43,17 @@ namespace Sunny.UI
             BackgroundColor = Color.White;
         }
 
+        /// <summary>Mono draws no cell text that does not fit the row's height, and the fallback CJK
+        /// font is tall: rows and headers are made high enough for their fonts.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Font cell = DefaultCellStyle.Font ?? Font, header = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            RowTemplate.Height = Math.Max(RowTemplate.Height, (int)(cell.GetHeight() * 1.8));
+            ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, (int)(header.GetHeight() * 1.8));
+        }
+
         /// <summary>Index of the (first) selected row, -1 when none.</summary>
         public int SelectedIndex
         {
