@@ -5,8 +5,11 @@ set -u
 source "$(dirname "$0")/../scripts/services.sh"
 dotnet build tests/ERP.Tests/ERP.Tests.csproj -nologo -v q || exit 1
 log=$(mktemp)
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-mono "$runner" tests/ERP.Tests/bin/Debug/net48/ERP.Tests.dll -parallel none -noshadow "$@" 2>&1 | tee "$log"
+# The runner is copied beside the tests, so that Application.StartupPath is the program's folder
+# (the scanner forms play sounds from "Prompt speech" there).
+bin=tests/ERP.Tests/bin/Debug/net48
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* "$bin"/
+mono "$bin"/xunit.console.exe "$bin"/ERP.Tests.dll -parallel none -noshadow "$@" 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$log" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<< "$summary"); errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<< "$summary")

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 
 namespace ERP.Utilities
@@ -33,6 +35,21 @@ namespace ERP.Utilities
             try
             {
                 serialPort.Open();
+            }
+            catch (IOException) when (Type.GetType("Mono.Runtime") != null && File.Exists(serialPort.PortName))
+            {
+                // Mono 6.8 在伪终端上设不了 DTR/RTS（内核报 ENOTTY），Open 失败：照 Mono 的 Open 打开，只是不设这两个信号
+                Type type = typeof(SerialPort).Assembly.GetType("System.IO.Ports.SerialPortStream");
+                BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+                int fd = (int)type.GetMethod("open_serial", flags).Invoke(null, new object[] { serialPort.PortName });
+                if (fd == -1) return false;
+                type.GetMethod("set_attributes", flags).Invoke(null, new object[] { fd, serialPort.BaudRate, serialPort.Parity, serialPort.DataBits, serialPort.StopBits, serialPort.Handshake });
+                object stream = FormatterServices.GetUninitializedObject(type);
+                type.GetField("fd", flags).SetValue(stream, fd);
+                type.GetField("read_timeout", flags).SetValue(stream, serialPort.ReadTimeout);
+                type.GetField("write_timeout", flags).SetValue(stream, serialPort.WriteTimeout);
+                typeof(SerialPort).GetField("stream", flags).SetValue(serialPort, stream);
+                typeof(SerialPort).GetField("is_open", flags).SetValue(serialPort, true);
             }
             catch (Exception)
             {
