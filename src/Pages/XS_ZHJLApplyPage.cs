@@ -150,7 +150,7 @@ namespace ERP.Pages
             UIEditOption uIEditOption = new UIEditOption();
             uIEditOption.AutoLabelWidth = true;
             uIEditOption.Text = "上传售后服务单";
-            uIEditOption.AddCombobox("HY_XS_XSD_DT_Code", "销售单编号", xS_XSD_DTModels, "HY_XS_XSD_DT_Code", "HY_XS_XSD_DT_Code", "-1", true, false);
+            uIEditOption.AddCombobox("HY_XS_XSD_DT_Code", "销售单编号", xS_XSD_DTModels, "HY_XS_XSD_DT_Code", "HY_XS_XSD_DT_Code", "-1", true);
             UIEditForm uIEditForm = new UIEditForm(uIEditOption);
             uIEditForm.Render();
             uIEditForm.ShowDialog();

@@ -133,6 +133,8 @@ namespace ERP.Tests
         private static void Start()
         {
             if (thread != null && thread.IsAlive) return;
+            // MySql.Data opens connections through thread-pool tasks; a busy machine must not starve them.
+            ThreadPool.SetMinThreads(32, 32);
             var ready = new ManualResetEventSlim();
             thread = new Thread(() =>
             {
@@ -142,7 +144,8 @@ namespace ERP.Tests
                 timer.Tick += (s, e) => Poll();
                 timer.Start();
                 ready.Set();
-                Application.Run();
+                // RegForm calls Application.Exit; the thread must outlive it, as Mono binds its WinForms sync context (BackgroundWorker completions) to the first UI thread.
+                while (true) Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -218,8 +221,12 @@ namespace ERP.Tests
                 var match = pending.FirstOrDefault(p => p.Key(form));
                 if (match.Value == null) continue;
                 pending.Remove(match);
-                try { match.Value(form); }
-                catch (Exception e) { failure = e is TargetInvocationException ? e.InnerException : e; form.Close(); }
+                // Run after this tick: Mono fires no tick while one runs, so a dialog the action opens would hang.
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { match.Value(form); }
+                    catch (Exception e) { failure = e is TargetInvocationException ? e.InnerException : e; form.Close(); }
+                }));
                 return;
             }
         }

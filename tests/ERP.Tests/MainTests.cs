@@ -15,9 +15,11 @@ using Xunit;
 namespace ERP.Tests
 {
     /// <summary>Issue 5: Login's start-up upgrade and settings, Main's menu, the numbering and amount utilities.</summary>
-    public class MainTests
+    public class MainTests : IDisposable
     {
         public MainTests() { Db.Reset(); Ui.Reset(); }
+
+        public void Dispose() { Ui.CloseAll(); }
 
         private static string State()
         {
@@ -78,7 +80,6 @@ namespace ERP.Tests
                 Assert.IsType<GlobalSearchPage>(Ui.Open(main, "全局查询"));
                 Assert.IsType<UDI_REPORT>(Ui.Open(main, "质检报告"));
                 Assert.Equal(5, Ui.Field<TabControl>(main, "tabControl_Pages").TabPages.Count);
-                main.Close();
             });
         }
 
@@ -105,13 +106,13 @@ namespace ERP.Tests
             Assert.Equal("壹亿零壹万零叁拾元零柒分", RMBUtility.Convert(100010030.07m));
         }
 
-        // ---- J03/J04: Login's settings go to the config OpenExeConfiguration opens; the file and databasestr.txt are restored ----
+        // ---- J03/J04: OpenExeConfiguration writes the test assembly's .config (AppDomain ConfigurationFile, checked under xunit/Mono);
+        // Mono's RefreshSection does not reload ConfigurationManager.AppSettings, so the file is asserted. Both files are restored. ----
         private static readonly string ConfigFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
         private static readonly string DatabaseStr = AppDomain.CurrentDomain.BaseDirectory + "databasestr.txt";
 
         internal static void KeepConfig(Action action)
         {
-            Console.WriteLine("PROBE " + ConfigFile + " :: " + ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath + " :: " + System.Reflection.Assembly.GetEntryAssembly());
             string before = File.ReadAllText(ConfigFile);
             try { action(); }
             finally { File.WriteAllText(ConfigFile, before); File.Delete(DatabaseStr); ConfigurationManager.RefreshSection("appSettings"); }
@@ -151,9 +152,7 @@ namespace ERP.Tests
                     login.Dispose();
                 });
                 Assert.True(Ui.Said("SuccessTip:配置成功"));
-                Console.WriteLine("FILE " + File.ReadAllText(ConfigFile) + string.Join(";", Ui.Messages));
                 Assert.Equal(good, Saved("SqlConnectionString"));
-                Assert.Equal(good, ConfigurationManager.AppSettings["SqlConnectionString"]);
                 Assert.Equal(good, File.ReadAllText(DatabaseStr));
             });
         }
