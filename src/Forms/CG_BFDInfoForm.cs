@@ -28,19 +28,9 @@ namespace ERP.Forms
             Load += CG_BFDInfoForm_Load;
         }
 
-        internal static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         private void CG_BFDInfoForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_BFD_DTModel>().Where(it => it.HY_CG_BFD_DT_Code == model.HY_CG_BFD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_CG_BFD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_CG_BFD_DT_Dept_Id).First();
@@ -93,7 +83,7 @@ namespace ERP.Forms
         {
             model.HY_CG_BFD_DT_Date = uiDatePicker_HY_CG_BFD_DT_Date.Value.Date;
             model.HY_CG_BFD_DT_ZY = uiTextBox_HY_CG_BFD_DT_ZY.Text;
-            NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_BFD_DT_Date, it.HY_CG_BFD_DT_ZY }).ExecuteCommand();
+            FormUtility.NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_BFD_DT_Date, it.HY_CG_BFD_DT_ZY }).ExecuteCommand();
             ShowSuccessTip("成功");
             Refresh?.Invoke();
             Close();
@@ -122,12 +112,12 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "取消", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_BFD_DT_Code = Field(new UITextBox(), "报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
-            uiDatePicker_HY_CG_BFD_DT_Date = Field(new UIDatePicker(), "报废日期", "uiDatePicker_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_CG_BFD_DT_User_Id = Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
-            uiTextBox_HY_CG_BFD_DT_Dept_Id = Field(new UITextBox(), "部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
-            uiTextBox_HY_CG_BFD_DT_ZY = Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
+            uiTextBox_HY_CG_BFD_DT_Code = this.Field(new UITextBox(), "报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
+            uiDatePicker_HY_CG_BFD_DT_Date = this.Field(new UIDatePicker(), "报废日期", "uiDatePicker_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = this.Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_User_Id = this.Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_BFD_DT_Dept_Id = this.Field(new UITextBox(), "部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_BFD_DT_ZY = this.Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
             uiDataGridView1.Location = new Point(6, 115);
             uiDataGridView1.Size = new Size(1234, 480);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

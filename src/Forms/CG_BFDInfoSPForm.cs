@@ -31,7 +31,7 @@ namespace ERP.Forms
 
         private void CG_BFDInfoSPForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_BFDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_BFD_DTModel>().Where(it => it.HY_CG_BFD_DT_Code == model.HY_CG_BFD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_CG_BFD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_CG_BFD_DT_Dept_Id).First();
@@ -56,7 +56,7 @@ namespace ERP.Forms
         //确认审批 / 确认反审
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_BFDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             List<CG_BFD_SPLModel> steps = db.Queryable<CG_BFD_SPLModel>().Where(it => it.HY_CG_BFD_SPL_BFD_DT_Code == model.HY_CG_BFD_DT_Code).ToList();
             CG_BFD_SPLModel mine = steps.Find(it => it.HY_CG_BFD_SPL_Stus == 1 && it.HY_CG_BFD_SPL_User_Id == Main.HY_User_Id);
             if (mine == null)
@@ -88,14 +88,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private UITextBox Field(string caption, string name, int x, int y, int width, int captionWidth = 92)
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
@@ -103,12 +95,12 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "拒绝审批", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_BFD_DT_Code = Field("报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_CG_BFD_DT_Date = Field("报废日期", "uiTextBox_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = Field("收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_CG_BFD_DT_User_Id = Field("操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
-            uiTextBox_HY_CG_BFD_DT_Dept_Id = Field("部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
-            uiTextBox_HY_CG_BFD_DT_ZY = Field("摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
+            uiTextBox_HY_CG_BFD_DT_Code = this.Field("报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_Date = this.Field("报废日期", "uiTextBox_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = this.Field("收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_User_Id = this.Field("操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_BFD_DT_Dept_Id = this.Field("部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_BFD_DT_ZY = this.Field("摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
             uiDataGridView1.Location = new Point(6, 115);
             uiDataGridView1.Size = new Size(1234, 480);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

@@ -38,7 +38,7 @@ namespace ERP.Forms
 
         private void CG_RKDInfoForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_SHDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_RKD_DTModel>().Where(it => it.HY_CG_RKD_DT_Code == model.HY_CG_RKD_DT_Code).First();
             string[] names = Names(db, model);
             uiTextBox_HY_CG_RKD_DT_Code.Text = model.HY_CG_RKD_DT_Code;
@@ -93,7 +93,7 @@ namespace ERP.Forms
         {
             model.HY_CG_RKD_DT_Date = uiDatePicker_HY_CG_RKD_DT_Date.Value.Date;
             model.HY_CG_RKD_DT_ZY = uiTextBox_HY_CG_RKD_DT_ZY.Text;
-            CG_SHDInfoForm.NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_RKD_DT_Date, it.HY_CG_RKD_DT_ZY }).ExecuteCommand();
+            FormUtility.NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_RKD_DT_Date, it.HY_CG_RKD_DT_ZY }).ExecuteCommand();
             ShowSuccessTip("成功");
             Refresh?.Invoke();
             Close();
@@ -122,12 +122,12 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "取消", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_RKD_DT_Code = Field(new UITextBox(), "入库单编号", "uiTextBox_HY_CG_RKD_DT_Code", 5, 40, 200);
-            uiDatePicker_HY_CG_RKD_DT_Date = Field(new UIDatePicker(), "入库日期", "uiDatePicker_HY_CG_RKD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_RKD_DT_SHD_DT_Code = Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_RKD_DT_SHD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_CG_RKD_DT_User_Id = Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_RKD_DT_User_Id", 845, 40, 120, 70);
-            uiTextBox_HY_CG_RKD_DT_Dept_Id = Field(new UITextBox(), "部门", "uiTextBox_HY_CG_RKD_DT_Dept_Id", 1040, 40, 140, 60);
-            uiTextBox_HY_CG_RKD_DT_ZY = Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_RKD_DT_ZY", 5, 75, 1083);
+            uiTextBox_HY_CG_RKD_DT_Code = this.Field(new UITextBox(), "入库单编号", "uiTextBox_HY_CG_RKD_DT_Code", 5, 40, 200);
+            uiDatePicker_HY_CG_RKD_DT_Date = this.Field(new UIDatePicker(), "入库日期", "uiDatePicker_HY_CG_RKD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_RKD_DT_SHD_DT_Code = this.Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_RKD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_RKD_DT_User_Id = this.Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_RKD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_RKD_DT_Dept_Id = this.Field(new UITextBox(), "部门", "uiTextBox_HY_CG_RKD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_RKD_DT_ZY = this.Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_RKD_DT_ZY", 5, 75, 1083);
             uiDataGridView1.Location = new Point(6, 115);
             uiDataGridView1.Size = new Size(1234, 480);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

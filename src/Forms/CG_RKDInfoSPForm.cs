@@ -32,7 +32,7 @@ namespace ERP.Forms
 
         private void CG_RKDInfoSPForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_SHDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_RKD_DTModel>().Where(it => it.HY_CG_RKD_DT_Code == model.HY_CG_RKD_DT_Code).First();
             string[] names = CG_RKDInfoForm.Names(db, model);
             uiTextBox_HY_CG_RKD_DT_Code.Text = model.HY_CG_RKD_DT_Code;
@@ -56,7 +56,7 @@ namespace ERP.Forms
         //确认审批 / 确认反审
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_SHDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             List<CG_RKD_SPLModel> steps = db.Queryable<CG_RKD_SPLModel>().Where(it => it.HY_CG_RKD_SPL_RKD_DT_Code == model.HY_CG_RKD_DT_Code).ToList();
             CG_RKD_SPLModel mine = steps.Find(it => it.HY_CG_RKD_SPL_Stus == 1 && it.HY_CG_RKD_SPL_User_Id == Main.HY_User_Id);
             if (mine == null)
@@ -148,14 +148,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private UITextBox Field(string caption, string name, int x, int y, int width, int captionWidth = 92)
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
@@ -163,12 +155,12 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "拒绝审批", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_RKD_DT_Code = Field("入库单编号", "uiTextBox_HY_CG_RKD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_CG_RKD_DT_Date = Field("入库日期", "uiTextBox_HY_CG_RKD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_RKD_DT_SHD_DT_Code = Field("收货单编号", "uiTextBox_HY_CG_RKD_DT_SHD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_CG_RKD_DT_User_Id = Field("操作员", "uiTextBox_HY_CG_RKD_DT_User_Id", 845, 40, 120, 70);
-            uiTextBox_HY_CG_RKD_DT_Dept_Id = Field("部门", "uiTextBox_HY_CG_RKD_DT_Dept_Id", 1040, 40, 140, 60);
-            uiTextBox_HY_CG_RKD_DT_ZY = Field("摘要", "uiTextBox_HY_CG_RKD_DT_ZY", 5, 75, 1083);
+            uiTextBox_HY_CG_RKD_DT_Code = this.Field("入库单编号", "uiTextBox_HY_CG_RKD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_CG_RKD_DT_Date = this.Field("入库日期", "uiTextBox_HY_CG_RKD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_RKD_DT_SHD_DT_Code = this.Field("收货单编号", "uiTextBox_HY_CG_RKD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_RKD_DT_User_Id = this.Field("操作员", "uiTextBox_HY_CG_RKD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_RKD_DT_Dept_Id = this.Field("部门", "uiTextBox_HY_CG_RKD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_RKD_DT_ZY = this.Field("摘要", "uiTextBox_HY_CG_RKD_DT_ZY", 5, 75, 1083);
             uiDataGridView1.Location = new Point(6, 115);
             uiDataGridView1.Size = new Size(1234, 480);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

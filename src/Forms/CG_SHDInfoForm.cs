@@ -29,16 +29,6 @@ namespace ERP.Forms
             Load += CG_SHDInfoForm_Load;
         }
 
-        internal static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         /// <summary>The names shown for the header's user, department and supplier codes.</summary>
         internal static string[] Names(SqlSugarClient db, CG_SHD_DTModel model)
         {
@@ -50,7 +40,7 @@ namespace ERP.Forms
 
         private void CG_SHDInfoForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_SHD_DTModel>().Where(it => it.HY_CG_SHD_DT_Code == model.HY_CG_SHD_DT_Code).First();
             string[] names = Names(db, model);
             uiTextBox_HY_CG_SHD_DT_Code.Text = model.HY_CG_SHD_DT_Code;
@@ -115,7 +105,7 @@ namespace ERP.Forms
             model.HY_CG_SHD_DT_FPDM = uiTextBox_HY_CG_SHD_DT_FPDM.Text;
             model.HY_CG_SHD_DT_FPHM = uiTextBox_HY_CG_SHD_DT_FPHM.Text;
             model.HY_CG_SHD_DT_ZY = uiTextBox_HY_CG_SHD_DT_ZY.Text;
-            NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_SHD_DT_Date, it.HY_CG_SHD_DT_FPDM, it.HY_CG_SHD_DT_FPHM, it.HY_CG_SHD_DT_ZY }).ExecuteCommand();
+            FormUtility.NewDb().Updateable(model).UpdateColumns(it => new { it.HY_CG_SHD_DT_Date, it.HY_CG_SHD_DT_FPDM, it.HY_CG_SHD_DT_FPHM, it.HY_CG_SHD_DT_ZY }).ExecuteCommand();
             ShowSuccessTip("成功");
             Refresh?.Invoke();
             Close();
@@ -144,16 +134,16 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "取消", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_SHD_DT_Code = Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_SHD_DT_Code", 5, 40, 200);
-            uiDatePicker_HY_CG_SHD_DT_Date = Field(new UIDatePicker(), "收货日期", "uiDatePicker_HY_CG_SHD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_SHD_CGD_Code = Field(new UITextBox(), "采购单编号", "uiTextBox_HY_CG_SHD_CGD_Code", 545, 40, 200);
-            uiTextBox_HY_CG_SHD_DT_User_Id = Field(new UITextBox(), "收货人员", "uiTextBox_HY_CG_SHD_DT_User_Id", 845, 40, 120, 80);
-            uiTextBox_HY_CG_SHD_DT_Dept_Id = Field(new UITextBox(), "部门", "uiTextBox_HY_CG_SHD_DT_Dept_Id", 1050, 40, 130, 60);
-            uiTextBox_HY_CG_SHD_DT_GYS = Field(new UITextBox(), "供应商", "uiTextBox_HY_CG_SHD_DT_GYS", 5, 75, 300);
-            uiTextBox_HY_CG_SHD_DT_SL = Field(new UITextBox(), "税率", "uiTextBox_HY_CG_SHD_DT_SL", 405, 75, 60, 50);
-            uiTextBox_HY_CG_SHD_DT_FPDM = Field(new UITextBox(), "发票代码", "uiTextBox_HY_CG_SHD_DT_FPDM", 525, 75, 200, 80);
-            uiTextBox_HY_CG_SHD_DT_FPHM = Field(new UITextBox(), "发票号码", "uiTextBox_HY_CG_SHD_DT_FPHM", 815, 75, 200, 80);
-            uiTextBox_HY_CG_SHD_DT_ZY = Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_SHD_DT_ZY", 5, 110, 1083);
+            uiTextBox_HY_CG_SHD_DT_Code = this.Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_SHD_DT_Code", 5, 40, 200);
+            uiDatePicker_HY_CG_SHD_DT_Date = this.Field(new UIDatePicker(), "收货日期", "uiDatePicker_HY_CG_SHD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_SHD_CGD_Code = this.Field(new UITextBox(), "采购单编号", "uiTextBox_HY_CG_SHD_CGD_Code", 545, 40, 200);
+            uiTextBox_HY_CG_SHD_DT_User_Id = this.Field(new UITextBox(), "收货人员", "uiTextBox_HY_CG_SHD_DT_User_Id", 845, 40, 120, 80);
+            uiTextBox_HY_CG_SHD_DT_Dept_Id = this.Field(new UITextBox(), "部门", "uiTextBox_HY_CG_SHD_DT_Dept_Id", 1050, 40, 130, 60);
+            uiTextBox_HY_CG_SHD_DT_GYS = this.Field(new UITextBox(), "供应商", "uiTextBox_HY_CG_SHD_DT_GYS", 5, 75, 300);
+            uiTextBox_HY_CG_SHD_DT_SL = this.Field(new UITextBox(), "税率", "uiTextBox_HY_CG_SHD_DT_SL", 405, 75, 60, 50);
+            uiTextBox_HY_CG_SHD_DT_FPDM = this.Field(new UITextBox(), "发票代码", "uiTextBox_HY_CG_SHD_DT_FPDM", 525, 75, 200, 80);
+            uiTextBox_HY_CG_SHD_DT_FPHM = this.Field(new UITextBox(), "发票号码", "uiTextBox_HY_CG_SHD_DT_FPHM", 815, 75, 200, 80);
+            uiTextBox_HY_CG_SHD_DT_ZY = this.Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_SHD_DT_ZY", 5, 110, 1083);
             uiDataGridView1.Location = new Point(6, 150);
             uiDataGridView1.Size = new Size(1234, 445);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

@@ -31,7 +31,7 @@ namespace ERP.Forms
 
         private void CG_SHDInfoSPForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_SHDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<CG_SHD_DTModel>().Where(it => it.HY_CG_SHD_DT_Code == model.HY_CG_SHD_DT_Code).First();
             string[] names = CG_SHDInfoForm.Names(db, model);
             uiTextBox_HY_CG_SHD_DT_Code.Text = model.HY_CG_SHD_DT_Code;
@@ -59,7 +59,7 @@ namespace ERP.Forms
         //确认审批 / 确认反审
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
-            SqlSugarClient db = CG_SHDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             List<CG_SHD_SPLModel> steps = db.Queryable<CG_SHD_SPLModel>().Where(it => it.HY_CG_SHD_SPL_SHD_DT_Code == model.HY_CG_SHD_DT_Code).ToList();
             CG_SHD_SPLModel mine = steps.Find(it => it.HY_CG_SHD_SPL_Stus == 1 && it.HY_CG_SHD_SPL_User_Id == Main.HY_User_Id);
             if (mine == null)
@@ -91,14 +91,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private UITextBox Field(string caption, string name, int x, int y, int width, int captionWidth = 92)
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
@@ -106,16 +98,16 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "拒绝审批", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_SHD_DT_Code = Field("收货单编号", "uiTextBox_HY_CG_SHD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_CG_SHD_DT_Date = Field("收货日期", "uiTextBox_HY_CG_SHD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_SHD_CGD_Code = Field("采购单编号", "uiTextBox_HY_CG_SHD_CGD_Code", 545, 40, 200);
-            uiTextBox_HY_CG_SHD_DT_User_Id = Field("收货人员", "uiTextBox_HY_CG_SHD_DT_User_Id", 845, 40, 120, 80);
-            uiTextBox_HY_CG_SHD_DT_Dept_Id = Field("部门", "uiTextBox_HY_CG_SHD_DT_Dept_Id", 1050, 40, 130, 60);
-            uiTextBox_HY_CG_SHD_DT_GYS = Field("供应商", "uiTextBox_HY_CG_SHD_DT_GYS", 5, 75, 300);
-            uiTextBox_HY_CG_SHD_DT_SL = Field("税率", "uiTextBox_HY_CG_SHD_DT_SL", 405, 75, 60, 50);
-            uiTextBox_HY_CG_SHD_DT_FPDM = Field("发票代码", "uiTextBox_HY_CG_SHD_DT_FPDM", 525, 75, 200, 80);
-            uiTextBox_HY_CG_SHD_DT_FPHM = Field("发票号码", "uiTextBox_HY_CG_SHD_DT_FPHM", 815, 75, 200, 80);
-            uiTextBox_HY_CG_SHD_DT_ZY = Field("摘要", "uiTextBox_HY_CG_SHD_DT_ZY", 5, 110, 1083);
+            uiTextBox_HY_CG_SHD_DT_Code = this.Field("收货单编号", "uiTextBox_HY_CG_SHD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_CG_SHD_DT_Date = this.Field("收货日期", "uiTextBox_HY_CG_SHD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_SHD_CGD_Code = this.Field("采购单编号", "uiTextBox_HY_CG_SHD_CGD_Code", 545, 40, 200);
+            uiTextBox_HY_CG_SHD_DT_User_Id = this.Field("收货人员", "uiTextBox_HY_CG_SHD_DT_User_Id", 845, 40, 120, 80);
+            uiTextBox_HY_CG_SHD_DT_Dept_Id = this.Field("部门", "uiTextBox_HY_CG_SHD_DT_Dept_Id", 1050, 40, 130, 60);
+            uiTextBox_HY_CG_SHD_DT_GYS = this.Field("供应商", "uiTextBox_HY_CG_SHD_DT_GYS", 5, 75, 300);
+            uiTextBox_HY_CG_SHD_DT_SL = this.Field("税率", "uiTextBox_HY_CG_SHD_DT_SL", 405, 75, 60, 50);
+            uiTextBox_HY_CG_SHD_DT_FPDM = this.Field("发票代码", "uiTextBox_HY_CG_SHD_DT_FPDM", 525, 75, 200, 80);
+            uiTextBox_HY_CG_SHD_DT_FPHM = this.Field("发票号码", "uiTextBox_HY_CG_SHD_DT_FPHM", 815, 75, 200, 80);
+            uiTextBox_HY_CG_SHD_DT_ZY = this.Field("摘要", "uiTextBox_HY_CG_SHD_DT_ZY", 5, 110, 1083);
             uiDataGridView1.Location = new Point(6, 150);
             uiDataGridView1.Size = new Size(1234, 445);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

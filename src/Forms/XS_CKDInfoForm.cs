@@ -35,19 +35,9 @@ namespace ERP.Forms
             Load += XS_CKDInfoForm_Load;
         }
 
-        private static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         private void XS_CKDInfoForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<XS_CKD_DTModel>().Where(it => it.HY_XS_CKD_DT_Code == model.HY_XS_CKD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_XS_CKD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_XS_CKD_DT_Dept_Id).First();
@@ -214,7 +204,7 @@ namespace ERP.Forms
         /// </summary>
         private bool Save()
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             foreach (ViewCKD_GridDataView line in lines)
             {
                 XS_XSD_DSModel xsd = db.Queryable<XS_XSD_DSModel>().Where(it => it.HY_XS_XSD_DS_DT_Code == model.HY_XS_CKD_DT_XSD_DT_Code && it.HY_XS_XSD_DS_SYCP_Code == line.HY_XS_CKD_DS_SYCP_Code).First();
@@ -253,7 +243,7 @@ namespace ERP.Forms
             if (!Save()) return;
             Refresh?.Invoke();
             AskForApply?.Invoke(model.HY_XS_CKD_DT_Code);
-            XS_CKD_DTModel now = NewDb().Queryable<XS_CKD_DTModel>().Where(it => it.HY_XS_CKD_DT_Code == model.HY_XS_CKD_DT_Code).First();
+            XS_CKD_DTModel now = FormUtility.NewDb().Queryable<XS_CKD_DTModel>().Where(it => it.HY_XS_CKD_DT_Code == model.HY_XS_CKD_DT_Code).First();
             if (now != null && now.HY_XS_CKD_DT_SPZT == 1) Close();
         }
 

@@ -32,19 +32,9 @@ namespace ERP.Forms
             Load += XS_CKDInfoSPForm_Load;
         }
 
-        private static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         private void XS_CKDInfoSPForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<XS_CKD_DTModel>().Where(it => it.HY_XS_CKD_DT_Code == model.HY_XS_CKD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_XS_CKD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_XS_CKD_DT_Dept_Id).First();
@@ -89,7 +79,7 @@ namespace ERP.Forms
         //确认审批 / 确认反审
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             List<XS_CKD_SPLModel> steps = db.Queryable<XS_CKD_SPLModel>().Where(it => it.HY_XS_CKD_SPL_CKD_DT_Code == model.HY_XS_CKD_DT_Code).ToList();
             XS_CKD_SPLModel mine = steps.Find(it => it.HY_XS_CKD_SPL_Stus == 1 && it.HY_XS_CKD_SPL_User_Id == Main.HY_User_Id);
             if (mine == null)
@@ -179,14 +169,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private UITextBox Field(string caption, string name, int x, int y, int width, int captionWidth = 92)
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
@@ -196,14 +178,14 @@ namespace ERP.Forms
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)uiDataGridView2).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_XS_CKD_DT_Code = Field("出库单编号", "uiTextBox_HY_XS_CKD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_XS_CKD_DT_Date = Field("出库日期", "uiTextBox_HY_XS_CKD_DT_Date", 305, 40, 120, 80);
-            uiTextBox_HY_XS_CKD_DT_XSD_DT_Code = Field("销售单编号", "uiTextBox_HY_XS_CKD_DT_XSD_DT_Code", 515, 40, 200);
-            uiTextBox_HY_XS_CKD_DT_User_Id = Field("销售人员", "uiTextBox_HY_XS_CKD_DT_User_Id", 815, 40, 120, 80);
-            uiTextBox_HY_XS_CKD_DT_Dept_Id = Field("销售部门", "uiTextBox_HY_XS_CKD_DT_Dept_Id", 1020, 40, 140, 80);
-            uiTextBox_HY_XS_CKD_DT_KH_Code = Field("客户", "uiTextBox_HY_XS_CKD_DT_KH_Code", 5, 75, 410);
-            uiTextBox_HY_XS_CKD_DT_KHDZ = Field("客户地址", "uiTextBox_HY_XS_CKD_DT_KHDZ", 515, 75, 645);
-            uiTextBox_HY_XS_CKD_DT_ZY = Field("摘要", "uiTextBox_HY_XS_CKD_DT_ZY", 5, 110, 1143);
+            uiTextBox_HY_XS_CKD_DT_Code = this.Field("出库单编号", "uiTextBox_HY_XS_CKD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_XS_CKD_DT_Date = this.Field("出库日期", "uiTextBox_HY_XS_CKD_DT_Date", 305, 40, 120, 80);
+            uiTextBox_HY_XS_CKD_DT_XSD_DT_Code = this.Field("销售单编号", "uiTextBox_HY_XS_CKD_DT_XSD_DT_Code", 515, 40, 200);
+            uiTextBox_HY_XS_CKD_DT_User_Id = this.Field("销售人员", "uiTextBox_HY_XS_CKD_DT_User_Id", 815, 40, 120, 80);
+            uiTextBox_HY_XS_CKD_DT_Dept_Id = this.Field("销售部门", "uiTextBox_HY_XS_CKD_DT_Dept_Id", 1020, 40, 140, 80);
+            uiTextBox_HY_XS_CKD_DT_KH_Code = this.Field("客户", "uiTextBox_HY_XS_CKD_DT_KH_Code", 5, 75, 410);
+            uiTextBox_HY_XS_CKD_DT_KHDZ = this.Field("客户地址", "uiTextBox_HY_XS_CKD_DT_KHDZ", 515, 75, 645);
+            uiTextBox_HY_XS_CKD_DT_ZY = this.Field("摘要", "uiTextBox_HY_XS_CKD_DT_ZY", 5, 110, 1143);
             uiDataGridView1.Location = new Point(6, 150);
             uiDataGridView1.Size = new Size(1234, 240);
             uiDataGridView2.Location = new Point(6, 400);

@@ -26,16 +26,6 @@ namespace ERP.Forms
             Load += XS_CKD_GenForm_Load;
         }
 
-        private static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         private void XS_CKD_GenForm_Load(object sender, EventArgs e)
         {
             uiDataGridView1.AddColumn("销售单编号", "HY_XS_XSD_DT_Code", 100, DataGridViewContentAlignment.MiddleCenter, true);
@@ -44,7 +34,7 @@ namespace ERP.Forms
             uiDataGridView1.AddColumn("客户名称", "HY_SYKS_JB_Name", 100, DataGridViewContentAlignment.MiddleCenter, true);
             uiDataGridView1.AddColumn("收货地址", "HY_XS_XSD_DT_SHDZ", 100, DataGridViewContentAlignment.MiddleCenter, true);
             uiDataGridView1.Init();
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             uiDataGridView1.DataSource = db.Queryable<XS_XSD_DTModel, SYKS_JBModel>((a, b) => a.HY_XS_XSD_DT_SPZT == 2 && a.HY_XS_XSD_DT_KH_Code == b.HY_SYKS_JB_Code)
                 .Select((a, b) => new { a.HY_XS_XSD_DT_Code, a.HY_XS_XSD_DT_Date, a.HY_XS_XSD_DT_KH_Code, b.HY_SYKS_JB_Name, a.HY_XS_XSD_DT_SHDZ }).ToDataTable();
         }
@@ -58,7 +48,7 @@ namespace ERP.Forms
                 return;
             }
             string xsdCode = uiDataGridView1.CurrentRow.Cells["销售单编号"].Value.ToString();
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             XS_XSD_DTModel xsd = db.Queryable<XS_XSD_DTModel>().Where(it => it.HY_XS_XSD_DT_Code == xsdCode).First();
             List<XS_XSD_DSModel> xsdLines = db.Queryable<XS_XSD_DSModel>().Where(it => it.HY_XS_XSD_DS_DT_Code == xsdCode).OrderBy(it => it.HY_XS_XSD_DS_Seq).ToList();
             List<XS_CKD_DSModel> lines = new List<XS_CKD_DSModel>();

@@ -31,7 +31,7 @@ namespace ERP.Forms
 
         private void XS_THDInfoSPForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = XS_THDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<XS_THD_DTModel>().Where(it => it.HY_XS_THD_DT_Code == model.HY_XS_THD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_XS_THD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_XS_THD_DT_Dept_Id).First();
@@ -58,7 +58,7 @@ namespace ERP.Forms
         //确认审批 / 确认反审
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
-            SqlSugarClient db = XS_THDInfoForm.NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             List<XS_THD_SPLModel> steps = db.Queryable<XS_THD_SPLModel>().Where(it => it.HY_XS_THD_SPL_THD_DT_Code == model.HY_XS_THD_DT_Code).ToList();
             XS_THD_SPLModel mine = steps.Find(it => it.HY_XS_THD_SPL_Stus == 1 && it.HY_XS_THD_SPL_User_Id == Main.HY_User_Id);
             if (mine == null)
@@ -90,14 +90,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private UITextBox Field(string caption, string name, int x, int y, int width, int captionWidth = 92)
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };
@@ -105,13 +97,13 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "拒绝审批", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_XS_THD_DT_Code = Field("退货单编号", "uiTextBox_HY_XS_THD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_XS_THD_DT_Date = Field("退货日期", "uiTextBox_HY_XS_THD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_XS_THD_DT_XSD_DT_Code = Field("销售单编号", "uiTextBox_HY_XS_THD_DT_XSD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_XS_THD_DT_User_Id = Field("销售人员", "uiTextBox_HY_XS_THD_DT_User_Id", 845, 40, 110, 80);
-            uiTextBox_HY_XS_THD_DT_Dept_Id = Field("销售部门", "uiTextBox_HY_XS_THD_DT_Dept_Id", 1040, 40, 120, 80);
-            uiTextBox_HY_XS_THD_DT_KH_Code = Field("客户", "uiTextBox_HY_XS_THD_DT_KH_Code", 5, 75, 356);
-            uiTextBox_HY_XS_THD_DT_ZY = Field("摘要", "uiTextBox_HY_XS_THD_DT_ZY", 5, 110, 1143);
+            uiTextBox_HY_XS_THD_DT_Code = this.Field("退货单编号", "uiTextBox_HY_XS_THD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_XS_THD_DT_Date = this.Field("退货日期", "uiTextBox_HY_XS_THD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_XS_THD_DT_XSD_DT_Code = this.Field("销售单编号", "uiTextBox_HY_XS_THD_DT_XSD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_XS_THD_DT_User_Id = this.Field("销售人员", "uiTextBox_HY_XS_THD_DT_User_Id", 845, 40, 110, 80);
+            uiTextBox_HY_XS_THD_DT_Dept_Id = this.Field("销售部门", "uiTextBox_HY_XS_THD_DT_Dept_Id", 1040, 40, 120, 80);
+            uiTextBox_HY_XS_THD_DT_KH_Code = this.Field("客户", "uiTextBox_HY_XS_THD_DT_KH_Code", 5, 75, 356);
+            uiTextBox_HY_XS_THD_DT_ZY = this.Field("摘要", "uiTextBox_HY_XS_THD_DT_ZY", 5, 110, 1143);
             uiDataGridView1.Location = new Point(6, 150);
             uiDataGridView1.Size = new Size(1234, 445);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

@@ -29,19 +29,9 @@ namespace ERP.Forms
             Load += XS_XSDInfoForm_Load;
         }
 
-        internal static SqlSugarClient NewDb()
-        {
-            return new SqlSugarClient(new ConnectionConfig()
-            {
-                ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
-                DbType = SqlSugar.DbType.MySql,
-                IsAutoCloseConnection = true,
-            });
-        }
-
         private void XS_XSDInfoForm_Load(object sender, EventArgs e)
         {
-            SqlSugarClient db = NewDb();
+            SqlSugarClient db = FormUtility.NewDb();
             model = db.Queryable<XS_XSD_DTModel>().Where(it => it.HY_XS_XSD_DT_Code == model.HY_XS_XSD_DT_Code).First();
             UserModel user = db.Queryable<UserModel>().Where(it => it.HY_User_Id == model.HY_XS_XSD_DT_User_Id).First();
             DepartmentModel dept = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == model.HY_XS_XSD_DT_Dept_Id).First();
@@ -102,7 +92,7 @@ namespace ERP.Forms
             model.HY_XS_XSD_DT_YSFS = uiTextBox_HY_XS_XSD_DT_YSFS.Text;
             model.HY_XS_XSD_DT_SHDZ = uiTextBox_HY_XS_XSD_DT_SHDZ.Text;
             model.HY_XS_XSD_DT_ZY = uiTextBox_HY_XS_XSD_DT_ZY.Text;
-            NewDb().Updateable(model).UpdateColumns(it => new { it.HY_XS_XSD_DT_Date, it.HY_XS_XSD_DT_DDH, it.HY_XS_XSD_DT_YSFS, it.HY_XS_XSD_DT_SHDZ, it.HY_XS_XSD_DT_ZY }).ExecuteCommand();
+            FormUtility.NewDb().Updateable(model).UpdateColumns(it => new { it.HY_XS_XSD_DT_Date, it.HY_XS_XSD_DT_DDH, it.HY_XS_XSD_DT_YSFS, it.HY_XS_XSD_DT_SHDZ, it.HY_XS_XSD_DT_ZY }).ExecuteCommand();
             ShowSuccessTip("成功");
             Refresh?.Invoke();
             Close();
@@ -131,15 +121,15 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "取消", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_XS_XSD_DT_Code = Field(new UITextBox(), "销售单编号", "uiTextBox_HY_XS_XSD_DT_Code", 5, 40, 200);
-            uiDatePicker_HY_XS_XSD_DT_Date = Field(new UIDatePicker(), "销售日期", "uiDatePicker_HY_XS_XSD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_XS_XSD_DT_DDH = Field(new UITextBox(), "订单号", "uiTextBox_HY_XS_XSD_DT_DDH", 545, 40, 200, 70);
-            uiTextBox_HY_XS_XSD_DT_User_Id = Field(new UITextBox(), "销售人员", "uiTextBox_HY_XS_XSD_DT_User_Id", 825, 40, 120, 80);
-            uiTextBox_HY_XS_XSD_DT_Dept_Id = Field(new UITextBox(), "销售部门", "uiTextBox_HY_XS_XSD_DT_Dept_Id", 1030, 40, 130, 80);
-            uiTextBox_HY_XS_XSD_DT_KH_Code = Field(new UITextBox(), "客户", "uiTextBox_HY_XS_XSD_DT_KH_Code", 5, 75, 356);
-            uiTextBox_HY_XS_XSD_DT_YSFS = Field(new UITextBox(), "运输方式", "uiTextBox_HY_XS_XSD_DT_YSFS", 545, 75, 200, 70);
-            uiTextBox_HY_XS_XSD_DT_SHDZ = Field(new UITextBox(), "收货地址", "uiTextBox_HY_XS_XSD_DT_SHDZ", 825, 75, 335, 80);
-            uiTextBox_HY_XS_XSD_DT_ZY = Field(new UITextBox(), "摘要", "uiTextBox_HY_XS_XSD_DT_ZY", 5, 110, 1143);
+            uiTextBox_HY_XS_XSD_DT_Code = this.Field(new UITextBox(), "销售单编号", "uiTextBox_HY_XS_XSD_DT_Code", 5, 40, 200);
+            uiDatePicker_HY_XS_XSD_DT_Date = this.Field(new UIDatePicker(), "销售日期", "uiDatePicker_HY_XS_XSD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_XS_XSD_DT_DDH = this.Field(new UITextBox(), "订单号", "uiTextBox_HY_XS_XSD_DT_DDH", 545, 40, 200, 70);
+            uiTextBox_HY_XS_XSD_DT_User_Id = this.Field(new UITextBox(), "销售人员", "uiTextBox_HY_XS_XSD_DT_User_Id", 825, 40, 120, 80);
+            uiTextBox_HY_XS_XSD_DT_Dept_Id = this.Field(new UITextBox(), "销售部门", "uiTextBox_HY_XS_XSD_DT_Dept_Id", 1030, 40, 130, 80);
+            uiTextBox_HY_XS_XSD_DT_KH_Code = this.Field(new UITextBox(), "客户", "uiTextBox_HY_XS_XSD_DT_KH_Code", 5, 75, 356);
+            uiTextBox_HY_XS_XSD_DT_YSFS = this.Field(new UITextBox(), "运输方式", "uiTextBox_HY_XS_XSD_DT_YSFS", 545, 75, 200, 70);
+            uiTextBox_HY_XS_XSD_DT_SHDZ = this.Field(new UITextBox(), "收货地址", "uiTextBox_HY_XS_XSD_DT_SHDZ", 825, 75, 335, 80);
+            uiTextBox_HY_XS_XSD_DT_ZY = this.Field(new UITextBox(), "摘要", "uiTextBox_HY_XS_XSD_DT_ZY", 5, 110, 1143);
             uiDataGridView1.Location = new Point(6, 150);
             uiDataGridView1.Size = new Size(1234, 445);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
