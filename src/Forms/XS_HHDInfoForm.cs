@@ -49,8 +49,6 @@ namespace ERP.Forms
 
         private void XS_HHDInfoForm_Load(object sender, EventArgs e)
         {
-            // This client is set for SqlServer, while XS_HHDInfoSPForm reads the same
-            // SqlConnectionString setting as MySql.
             SqlSugarClient db = new SqlSugarClient(new ConnectionConfig()
             {
                 ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(),
