@@ -8,9 +8,12 @@ cd "$(dirname "${BASH_SOURCE[0]}")/.."
 if [ ! -f /etc/mysql/mariadb.conf.d/99-erp.cnf ]; then
   printf '[mysqld]\nlower_case_table_names=1\n' > /etc/mysql/mariadb.conf.d/99-erp.cnf
 fi
-if ! mysqladmin ping --silent 2>/dev/null; then
+if mysqladmin ping --silent >/dev/null 2>&1 && [ "$(mysql -N -e 'SELECT @@lower_case_table_names')" != 1 ]; then
+  mysqladmin shutdown; sleep 2   # started without the setting (e.g. by the package): restart with it
+fi
+if ! mysqladmin ping --silent >/dev/null 2>&1; then
   mysqld_safe --user=mysql > /tmp/erp-mysqld.log 2>&1 &
-  for i in $(seq 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+  for i in $(seq 60); do mysqladmin ping --silent >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "USE erp" 2>/dev/null || bash db/load.sh
 if [ -z "${DISPLAY:-}" ]; then
