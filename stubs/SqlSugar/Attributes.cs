@@ -21,7 +21,7 @@ namespace SqlSugar
     }
 
     /// <summary>The value is not used: the stand-in always talks MySQL (MariaDB).</summary>
-    public enum DbType { MySql, SqlServer }
+    public enum DbType { MySql }
 
     public enum OrderByType { Asc, Desc }
 

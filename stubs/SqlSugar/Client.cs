@@ -47,7 +47,6 @@ namespace SqlSugar
         public Insertable<T> Insertable<T>(List<T> entities) => new Insertable<T>(this, entities);
         public Updateable<T> Updateable<T>() => new Updateable<T>(this, null);
         public Updateable<T> Updateable<T>(T entity) => new Updateable<T>(this, new List<T> { entity });
-        public Updateable<T> Updateable<T>(List<T> entities) => new Updateable<T>(this, entities);
         public Deleteable<T> Deleteable<T>() => new Deleteable<T>(this, null);
         public Deleteable<T> Deleteable<T>(T entity) => new Deleteable<T>(this, new List<T> { entity });
         public Storageable<T> Storageable<T>(T entity) => new Storageable<T>(this, new List<T> { entity });

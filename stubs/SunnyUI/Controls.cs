@@ -104,8 +104,6 @@ namespace Sunny.UI
         public UIStyle Style { get; set; }
         public int Radius { get; set; }
         public Color RectColor { get; set; }
-        public Color FillColor { get; set; }
-        public ToolStripStatusLabelBorderSides RectSides { get; set; }
         public ContentAlignment TextAlignment { get; set; }
     }
 
@@ -193,7 +191,6 @@ namespace Sunny.UI
 
     public class UIComboBox : ComboBox
     {
-        public UIStyle Style { get; set; }
         public Color FillColor { get; set; }
         public string Watermark { get; set; }
         public ContentAlignment TextAlignment { get; set; }
@@ -214,7 +211,6 @@ namespace Sunny.UI
 
         public UIDatePicker() { Format = DateTimePickerFormat.Custom; CustomFormat = "yyyy-MM-dd"; }
 
-        public UIStyle Style { get; set; }
         public Color FillColor { get; set; }
         public int MaxLength { get; set; }
         public int SymbolDropDown { get; set; }

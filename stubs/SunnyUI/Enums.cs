@@ -3,16 +3,15 @@ using System;
 
 namespace Sunny.UI
 {
-    public enum UIStyle { Custom, Blue, Orange, Red }
+    public enum UIStyle { Custom, Orange, Red }
 
     public enum UIDropDownStyle { DropDown, DropDownList }
 
-    public enum UIMenuStyle { Custom, Black, White }
+    public enum UIMenuStyle { White }
 
     [Flags]
     public enum UICornerRadiusSides
     {
-        None = 0, LeftTop = 1, RightTop = 2, RightBottom = 4, LeftBottom = 8,
-        All = LeftTop | RightTop | RightBottom | LeftBottom
+        None = 0, LeftTop = 1, RightTop = 2, RightBottom = 4, LeftBottom = 8
     }
 }

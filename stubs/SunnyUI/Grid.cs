@@ -89,7 +89,6 @@ namespace Sunny.UI
             UpdateInfo();
         }
 
-        public UIStyle Style { get; set; }
         public bool ShowText { get; set; }
         public ToolStripStatusLabelBorderSides RectSides { get; set; }
         public ContentAlignment TextAlignment { get; set; }
@@ -161,7 +160,6 @@ namespace Sunny.UI
         public Size ItemSize { get; set; } = new Size(360, 240);
         public bool ShowFilter { get; set; }
         public string FilterColumnName { get; set; }
-        public UIStyle Style { get; set; }
         public Color FillColor { get; set; }
         public string Watermark { get; set; }
         public ContentAlignment TextAlignment { get; set; }

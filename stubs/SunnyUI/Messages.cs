@@ -22,8 +22,6 @@ namespace Sunny.UI
         public static Func<UIEditOption, bool> Edit;
 
         public static bool Active { get { return Shown != null || Answer != null || Edit != null; } }
-
-        public static void Reset() { Shown = null; Answer = null; Edit = null; }
     }
 
     internal static class UIMessages
@@ -102,7 +100,6 @@ namespace Sunny.UI
         public bool ShowAskDialog(string text, bool showMask = false) { return UIMessages.Ask(text); }
         public void ShowInfoDialog(string text, bool showMask = false) { UIMessages.Dialog("InfoDialog", null, text); }
         public void ShowSuccessDialog(string text, bool showMask = false) { UIMessages.Dialog("SuccessDialog", null, text); }
-        public void ShowWarningDialog(string text, bool showMask = false) { UIMessages.Dialog("WarningDialog", null, text); }
         public void ShowErrorDialog(string text, bool showMask = false) { UIMessages.Dialog("ErrorDialog", null, text); }
         public void ShowWarningDialog(string title, string text, bool showMask = false) { UIMessages.Dialog("WarningDialog", title, text); }
         public void ShowErrorDialog(string title, string text, bool showMask = false) { UIMessages.Dialog("ErrorDialog", title, text); }
