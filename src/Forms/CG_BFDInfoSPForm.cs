@@ -95,12 +95,12 @@ namespace ERP.Forms
             uiSymbolButton2 = new UISymbolButton() { Name = "uiSymbolButton2", Text = "拒绝审批", Symbol = 61453 };
             ((System.ComponentModel.ISupportInitialize)uiDataGridView1).BeginInit();
             SuspendLayout();
-            uiTextBox_HY_CG_BFD_DT_Code = this.Field("报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
-            uiTextBox_HY_CG_BFD_DT_Date = this.Field("报废日期", "uiTextBox_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
-            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = this.Field("收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
-            uiTextBox_HY_CG_BFD_DT_User_Id = this.Field("操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
-            uiTextBox_HY_CG_BFD_DT_Dept_Id = this.Field("部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
-            uiTextBox_HY_CG_BFD_DT_ZY = this.Field("摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
+            uiTextBox_HY_CG_BFD_DT_Code = this.Field(new UITextBox(), "报废单编号", "uiTextBox_HY_CG_BFD_DT_Code", 5, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_Date = this.Field(new UITextBox(), "报废日期", "uiTextBox_HY_CG_BFD_DT_Date", 305, 40, 150, 80);
+            uiTextBox_HY_CG_BFD_DT_SHD_DT_Code = this.Field(new UITextBox(), "收货单编号", "uiTextBox_HY_CG_BFD_DT_SHD_DT_Code", 545, 40, 200);
+            uiTextBox_HY_CG_BFD_DT_User_Id = this.Field(new UITextBox(), "操作员", "uiTextBox_HY_CG_BFD_DT_User_Id", 845, 40, 120, 70);
+            uiTextBox_HY_CG_BFD_DT_Dept_Id = this.Field(new UITextBox(), "部门", "uiTextBox_HY_CG_BFD_DT_Dept_Id", 1040, 40, 140, 60);
+            uiTextBox_HY_CG_BFD_DT_ZY = this.Field(new UITextBox(), "摘要", "uiTextBox_HY_CG_BFD_DT_ZY", 5, 75, 1083);
             uiDataGridView1.Location = new Point(6, 115);
             uiDataGridView1.Size = new Size(1234, 480);
             uiDataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;

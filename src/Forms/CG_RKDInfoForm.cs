@@ -105,16 +105,6 @@ namespace ERP.Forms
             Close();
         }
 
-        private T Field<T>(T box, string caption, string name, int x, int y, int width, int captionWidth = 92) where T : Control
-        {
-            Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            box.Name = name;
-            box.Location = new Point(x + captionWidth, y);
-            box.Size = new Size(width, 29);
-            Controls.Add(box);
-            return box;
-        }
-
         private void InitializeComponent()
         {
             uiDataGridView1 = new UIDataGridView() { Name = "uiDataGridView1" };

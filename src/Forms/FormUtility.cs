@@ -21,10 +21,12 @@ namespace ERP.Forms
             });
         }
 
-        internal static UITextBox Field(this Form form, string caption, string name, int x, int y, int width, int captionWidth = 92)
+        internal static T Field<T>(this Form form, T box, string caption, string name, int x, int y, int width, int captionWidth = 92) where T : Control
         {
             form.Controls.Add(new UILabel() { Text = caption, Location = new Point(x, y), Size = new Size(captionWidth, 29), TextAlign = ContentAlignment.MiddleLeft });
-            UITextBox box = new UITextBox() { Name = name, Location = new Point(x + captionWidth, y), Size = new Size(width, 29) };
+            box.Name = name;
+            box.Location = new Point(x + captionWidth, y);
+            box.Size = new Size(width, 29);
             form.Controls.Add(box);
             return box;
         }
