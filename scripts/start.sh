@@ -7,4 +7,4 @@ dotnet build src/ERP.csproj -nologo -v q
 ( for i in $(seq 120); do
     [ "$(mysql -N -e "SELECT COUNT(*) FROM erp.hy_update" 2>/dev/null)" = 18 ] && break; sleep 1; done
   [ "$(mysql -N -e "SELECT COUNT(*) FROM erp.dtemplate" 2>/dev/null)" = 0 ] && bash db/load.sh templates ) &
-cd src/bin/Debug/net48 && exec mono ERP.exe
+exec mono src/bin/Debug/net48/ERP.exe   # from the repository root, where scanner-port is

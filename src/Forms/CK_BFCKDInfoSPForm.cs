@@ -14,7 +14,8 @@ namespace ERP.Forms
     /// are on only for the user holding the active step (Stus 1) of a note not at SPZT 2.
     /// 确认审批 ends that step and starts the next; on the last step SPZT 1 → 2 takes the goods out of
     /// the scrap store (hy_ck_store_bad, logged −1 in hy_ck_store_detail_bad), and SPZT 4 → 0
-    /// (反审) puts them back (logged +1). 拒绝审批 only closes, as in CK_BFDInfoSPForm.
+    /// (反审) puts them back (logged +1) and drops the note's approval steps, as 撤回 does, so that a
+    /// resubmission starts one clean chain. 拒绝审批 only closes, as in CK_BFDInfoSPForm.
     /// </summary>
     public class CK_BFCKDInfoSPForm : UIForm
     {
@@ -84,6 +85,10 @@ namespace ERP.Forms
                 {
                     ShowErrorTip("失败");
                     return;
+                }
+                if (inout > 0)
+                {
+                    db.Deleteable<CK_BFCKD_SPLModel>().Where(it => it.HY_CK_BFCKD_SPL_BFD_DT_Code == model.HY_CK_BFCKD_DT_Code).ExecuteCommand();
                 }
             }
             ShowSuccessTip("成功");

@@ -246,8 +246,10 @@ namespace ERP.Forms
         {
             if (uiDataGridView1.SelectedRows.Count > 0)
             {
+                XS_HHD_DSModel model = viewHHD_GridDataViewList[uiDataGridView1.CurrentRow.Index];
+                XS_HHD_DS_DetailForm temp = new XS_HHD_DS_DetailForm(model, 0);
+                temp.ShowDialog();
             }
-
         }
 
         private void uiSymbolButton2_Click(object sender, EventArgs e)

@@ -9,15 +9,15 @@ using System.Windows.Forms;
 namespace ERP.Forms
 {
     /// <summary>
-    /// The exchanged UDIs of one 销售换货单 line (missing from src; opened by XS_HHDInfoSPForm's
-    /// 换货 button): a read-only grid of the hy_xs_hhd_ds_detail rows of the line's document and
+    /// The exchanged UDIs of one 销售换货单 line (missing from src; opened by the 换货 button of
+    /// XS_HHDInfoForm and of XS_HHDInfoSPForm): a read-only grid of the hy_xs_hhd_ds_detail rows of the line's document and
     /// product.
     /// </summary>
     public class XS_HHD_DS_DetailForm : UIForm
     {
         private XS_HHD_DSModel line;
 
-        /// <param name="type">1 when opened from the approval form, its only caller; the view is read-only either way.</param>
+        /// <param name="type">1 when opened from the approval form, 0 from the edit form; the view is read-only either way.</param>
         public XS_HHD_DS_DetailForm(XS_HHD_DSModel line, int type)
         {
             InitializeComponent();

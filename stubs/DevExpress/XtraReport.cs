@@ -2,6 +2,8 @@
 // PrintDialog extension), with the members the pages use. It does not lay out a report: it lists
 // the layout's text (when the layout is plain text, e.g. a title), then each parameter as
 // "Name: Value", then each data row with its columns / public properties as "  Name: Value".
+// It stands in for the printer too: where none is installed, PrintDialog writes those lines as a
+// PDF, print-N.pdf in the program's folder (the first N not yet taken), instead of the dialog.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -88,14 +90,18 @@ namespace DevExpress.XtraReports.UI
 
     public static class XtraReportPreviewExtensions
     {
-        /// <summary>Test hook: when set, PrintDialog hands the report's lines here instead of showing the print dialog.</summary>
-        public static Action<IList<string>> PrintHook;
-
-        /// <summary>Shows the print dialog and prints the report's lines on the chosen printer.</summary>
+        /// <summary>Shows the print dialog and prints the report's lines on the chosen printer; with no
+        /// printer installed, writes them to the next free print-N.pdf in the program's folder.</summary>
         public static void PrintDialog(this XtraReport report)
         {
             var lines = report.Lines;
-            if (PrintHook != null) { PrintHook(lines); return; }
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                string path; int n = 0;
+                do path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print-" + ++n + ".pdf"); while (File.Exists(path));
+                Pdf.Write(path, lines);
+                return;
+            }
             var print = Pdf.Wrap(lines);
             using (var doc = new PrintDocument())
             using (var dialog = new System.Windows.Forms.PrintDialog { Document = doc, UseEXDialog = true })

@@ -105,7 +105,7 @@ namespace ERP.Tests
             Assert.Equal(1L, Db.Scalar("SELECT HY_CG_SHD_SPL_Stus FROM hy_cg_shd_spl WHERE HY_CG_SHD_SPL_Seq=2"));
         }
 
-        /// <summary>J19: confirming the exchange writes its quantity back to the sales-order line; the
+        /// <summary>J19: 换货 on a line of the edit form shows its UDIs; confirming the exchange writes its quantity back to the sales-order line; the
         /// last approval (opened from the 销售退货单(合格品) tab) books each exchanged UDI into stock: an
         /// existing hy_ck_store row grows, a new UDI gets a row, each gets a movement record.</summary>
         [Fact]
@@ -122,17 +122,19 @@ namespace ERP.Tests
             Ui.Run(() =>
             {
                 Main main = Ui.OpenMain(Db.AdminId);
-                Ui.Click(Assert.IsType<XS_HHDInfoForm>(OpenRow(Search(main, "销售单", Xsd), "XS_HHD")), "uiSymbolButton1_Click");
+                var edit = Assert.IsType<XS_HHDInfoForm>(OpenRow(Search(main, "销售单", Xsd), "XS_HHD"));
+                int udis = 0;
+                Ui.When<XS_HHD_DS_DetailForm>(f => { udis = Ui.Field<UIDataGridView>(f, "uiDataGridView1").Rows.Count; f.Close(); });
+                Ui.Click(edit, "uiSymbolButton19_Click");
+                Assert.Equal(2, udis);
+                Ui.Click(edit, "uiSymbolButton1_Click");
                 Assert.Equal(3L, Db.Scalar("SELECT HY_XS_XSD_DS_HHSL FROM hy_xs_xsd_ds"));
                 Db.Exec("UPDATE hy_xs_hhd_dt SET HY_XS_HHD_DT_SPZT=1");
                 Ui.Click(Assert.IsType<XS_HHDInfoSPForm>(OpenRow(Search(main, "销售单", Xsd), "XS_HHD")), "uiSymbolButton1_Click");
                 Assert.Equal(10L, Db.Scalar("SELECT HY_CK_STORE_Count FROM hy_ck_store WHERE HY_CK_STORE_UDI='UDI-A'"));
                 main.Close();
 
-                var sp = Assert.IsType<XS_HHDInfoSPForm>(OpenRow(Search(Ui.OpenMain(Db.ApproverId), "销售单", Xsd), "XS_HHD"));
-                Ui.When<XS_HHD_DS_DetailForm>(f => { Assert.Equal(2, Ui.Field<UIDataGridView>(f, "uiDataGridView1").Rows.Count); f.Close(); });
-                Ui.Click(sp, "uiSymbolButton19_Click");
-                Ui.Click(sp, "uiSymbolButton1_Click");
+                Ui.Click(Assert.IsType<XS_HHDInfoSPForm>(OpenRow(Search(Ui.OpenMain(Db.ApproverId), "销售单", Xsd), "XS_HHD")), "uiSymbolButton1_Click");
             });
             Ui.CloseAll();
             Assert.Equal(2L, Db.Scalar("SELECT HY_XS_HHD_DT_SPZT FROM hy_xs_hhd_dt"));

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -272,6 +273,19 @@ namespace ERP.Tests
         }
 
         public static T Field<T>(object target, string name) { return (T)Field(target, name); }
+
+        /// <summary>The text lines of what 打印 wrote since the last call (with no printer installed, the
+        /// report stand-in writes print-N.pdf into the program's folder); the files are deleted.</summary>
+        public static List<string> Printed()
+        {
+            var lines = new List<string>();
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "print-*.pdf"))
+            {
+                lines.AddRange(Regex.Matches(File.ReadAllText(file), @"\((.*?)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+                File.Delete(file);
+            }
+            return lines;
+        }
 
         /// <summary>Opens a menu entry of Main (its text, e.g. "员工管理") as a click on it does,
         /// and returns the page shown in Main's tab area.</summary>

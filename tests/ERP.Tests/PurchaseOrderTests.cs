@@ -194,19 +194,16 @@ namespace ERP.Tests
             string path = AppDomain.CurrentDomain.BaseDirectory + code + ".pdf";
             File.Delete(path);
             UIMessageHook.Edit = option => option.Dictionary["DName"].Value.Equals("采购单");
-            DevExpress.XtraReports.UI.XtraReportPreviewExtensions.PrintHook = lines => printed = lines;
-            try
+            Ui.Printed();
+            Ui.Run(() =>
             {
-                Ui.Run(() =>
-                {
-                    Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "采购单");
-                    Select(page, code);
-                    Ui.When<FilePreviewForm>(f => { shown = Ui.Field<CefSharp.WinForms.ChromiumWebBrowser>(f, "chromiumWebBrowser1").Address; f.Close(); });
-                    Ui.Click(page, "uiSymbolButton9_Click");
-                    Ui.Click(page, "uiSymbolButton6_Click");
-                });
-            }
-            finally { DevExpress.XtraReports.UI.XtraReportPreviewExtensions.PrintHook = null; }
+                Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "采购单");
+                Select(page, code);
+                Ui.When<FilePreviewForm>(f => { shown = Ui.Field<CefSharp.WinForms.ChromiumWebBrowser>(f, "chromiumWebBrowser1").Address; f.Close(); });
+                Ui.Click(page, "uiSymbolButton9_Click");
+                Ui.Click(page, "uiSymbolButton6_Click");
+            });
+            printed = Ui.Printed();
             Assert.Equal(path, shown);
             Assert.Contains(code, File.ReadAllText(path));
             Assert.Contains("HY_CG_CGD_DT_Code: " + code, printed);

@@ -1,9 +1,7 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CefSharp.WinForms;
-using DevExpress.XtraReports.UI;
 using ERP.Forms;
 using NPOI.SS.UserModel;
 using Sunny.UI;
@@ -93,20 +91,18 @@ namespace ERP.Tests
                 Assert.Equal(5, Shipped());
 
                 string code = (string)Db.Value("SELECT HY_XS_CKD_DT_Code FROM hy_xs_ckd_dt");
-                var printed = new List<string>();
-                XtraReportPreviewExtensions.PrintHook = lines => printed.AddRange(lines);
+                Ui.Printed();
                 UIMessageHook.Edit = opt => true;
                 Ui.Click(page, "uiSymbolButton6_Click");
+                var printed = Ui.Printed();
                 Assert.Contains("HY_XS_CKD_DT_Code: " + code, printed);
                 Assert.Contains("  HY_XS_CKD_DS_CKSL: 5", printed);
-                printed.Clear();
                 UIMessageHook.Edit = opt => { opt.Dictionary["DName"].Value = "销售复核出库单明细"; return true; };
                 Ui.Click(page, "uiSymbolButton6_Click");
-                Assert.Contains("  HY_XS_CKD_DS_DETAIL_UDI: " + Udi("B002"), printed);
+                Assert.Contains("  HY_XS_CKD_DS_DETAIL_UDI: " + Udi("B002"), Ui.Printed());
                 UIMessageHook.Edit = opt => true;
                 Ui.When<FilePreviewForm>(f => { Assert.EndsWith(code + ".pdf", Ui.Field<ChromiumWebBrowser>(f, "chromiumWebBrowser1").Address); f.Close(); });
                 Ui.Click(page, "uiSymbolButton9_Click");
-                XtraReportPreviewExtensions.PrintHook = null;
 
                 Ui.FileDialog(Path.Combine(dir, "one.xls"));
                 Ui.Click(page, "uiSymbolButton8_Click");

@@ -1,8 +1,6 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CefSharp.WinForms;
-using DevExpress.XtraReports.UI;
 using ERP.Forms;
 using Sunny.UI;
 using Xunit;
@@ -94,11 +92,10 @@ namespace ERP.Tests
                 Assert.True(Ui.Said("1 -- CYTARIA -- 进行中\n2 -- APPROVER -- 未开始"));
 
                 string code = (string)Db.Value("SELECT HY_CK_BFCKD_DT_Code FROM hy_ck_bfckd_dt");
-                var printed = new List<string>();
-                XtraReportPreviewExtensions.PrintHook = l => printed.AddRange(l);
+                Ui.Printed();
                 UIMessageHook.Edit = opt => true;
                 Ui.Click(page, "uiSymbolButton6_Click");
-                XtraReportPreviewExtensions.PrintHook = null;
+                var printed = Ui.Printed();
                 Assert.Contains("HY_CK_BFCKD_DT_Code: " + code, printed);
                 Assert.Contains("  HY_CK_BFCKD_DS_UDI: 01" + Di + "10X2", printed);
                 Ui.When<FilePreviewForm>(f => { Assert.EndsWith(code + ".pdf", Ui.Field<ChromiumWebBrowser>(f, "chromiumWebBrowser1").Address); f.Close(); });
@@ -117,7 +114,7 @@ namespace ERP.Tests
         }
 
         /// <summary>The last approval step takes the goods out of the scrap store (records −1); a 反审 approved
-        /// to its end puts them back (records +1) and leaves the note open again.</summary>
+        /// to its end puts them back (records +1) and leaves the note open again; resubmitted, it runs one new chain.</summary>
         [Fact]
         public void ApprovalTakesGoodsOutAndReversalPutsThemBack()
         {
@@ -140,6 +137,17 @@ namespace ERP.Tests
                 Assert.Equal("2,3", Store());
                 Assert.Equal(4, Db.Scalar("SELECT COUNT(*) FROM hy_ck_store_detail_bad"));
                 Assert.Equal(0, Db.Scalar("SELECT SUM(HY_CK_STORE_DETAIL_BAD_INOUT * HY_CK_STORE_DETAIL_BAD_Count) FROM hy_ck_store_detail_bad"));
+
+                Select(page);
+                Ui.Click(page, "uiSymbolButton5_Click");
+                Ui.Call(page, "uiDataGridView1_CellClick", Select(page), new DataGridViewCellEventArgs(5, 0));
+                Assert.True(Ui.Said("1 -- CYTARIA -- 进行中\n2 -- APPROVER -- 未开始"));
+                Assert.Equal(2, Db.Scalar("SELECT COUNT(*) FROM hy_ck_bfckd_spl"));
+                ApproveBoth();
+                Assert.Equal(2, State());
+                Assert.Equal(0, Db.Scalar("SELECT COUNT(*) FROM hy_ck_bfckd_spl WHERE HY_CK_BFCKD_SPL_Stus <> 2"));
+                Assert.Equal("0,0", Store());
+                Assert.Equal(-5, Db.Scalar("SELECT SUM(HY_CK_STORE_DETAIL_BAD_INOUT * HY_CK_STORE_DETAIL_BAD_Count) FROM hy_ck_store_detail_bad"));
             });
             Ui.CloseAll();
         }
