@@ -70,7 +70,7 @@ namespace ERP.Forms
                     HY_SYCP_JB_XH = product == null ? null : product.HY_SYCP_JB_XH
                 });
             }
-            uiDataGridView1.Columns.Add(new DataGridViewCheckBoxColumn { Name = "选择", HeaderText = "选择", FillWeight = 50 });
+            uiDataGridView1.Columns.Add(new DataGridViewCheckBoxColumn { Name = "选择", HeaderText = "选择", FillWeight = 50, MinimumWidth = 50 });
             uiDataGridView1.AddColumn("库存报废单", "HY_CK_BFD_DT_Code", 100, DataGridViewContentAlignment.MiddleCenter, true);
             CK_BFCKDLines.AddColumns(uiDataGridView1);
             uiDataGridView1.DataSource = rows;

@@ -50,6 +50,7 @@ namespace Sunny.UI
             base.OnCreateControl();
             Font cell = DefaultCellStyle.Font ?? Font, header = ColumnHeadersDefaultCellStyle.Font ?? Font;
             RowTemplate.Height = Math.Max(RowTemplate.Height, (int)(cell.GetHeight() * 1.8));
+            foreach (DataGridViewRow row in Rows) row.Height = Math.Max(row.Height, RowTemplate.Height);   // rows added before the grid was first shown
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, (int)(header.GetHeight() * 1.8));
         }
