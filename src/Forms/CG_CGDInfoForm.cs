@@ -152,7 +152,7 @@ namespace ERP.Forms
                         viewCGD_GridDataView.HY_CG_CGD_DS_Id = item.HY_CG_CGD_DS_Id;
                         viewCGD_GridDataView.HY_CG_CGD_DS_Seq = item.HY_CG_CGD_DS_Seq;
                         SYCP_SYModel sycp_SYModel = dbclient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_CG_CGD_DS_SYCP_Code).First();
-                        viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel.HY_SYCP_SY_PZWH;
+                        viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel?.HY_SYCP_SY_PZWH;
                         viewCGD_GridDataViewList.Add(viewCGD_GridDataView);
                     }
                 }
@@ -198,7 +198,7 @@ namespace ERP.Forms
                 viewCGD_GridDataView.HY_CG_CGD_DS_Id = model.HY_CG_CGD_DS_Id;
                 viewCGD_GridDataView.HY_CG_CGD_DS_Seq = model.HY_CG_CGD_DS_Seq;
                 SYCP_SYModel sycp_SYModel = dbclient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == model.HY_CG_CGD_DS_SYCP_Code).First();
-                viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel.HY_SYCP_SY_PZWH;
+                viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel?.HY_SYCP_SY_PZWH;
                 viewCGD_GridDataViewList.Add(viewCGD_GridDataView);
                 uiDataGridView1.DataSource = null;
                 uiDataGridView1.DataSource = viewCGD_GridDataViewList;
@@ -233,7 +233,7 @@ namespace ERP.Forms
                 viewCGD_GridDataView.HY_CG_CGD_RKSL = 0;
                 viewCGD_GridDataView.HY_CG_CGD_BFSL = 0;
                 SYCP_SYModel sycp_SYModel = dbclient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == model.HY_CG_CGD_DS_SYCP_Code).First();
-                viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel.HY_SYCP_SY_PZWH;
+                viewCGD_GridDataView.HY_SYCP_SY_PZWH = sycp_SYModel?.HY_SYCP_SY_PZWH;
                 viewCGD_GridDataViewList.Add(viewCGD_GridDataView);
                 uiDataGridView1.DataSource = null;
                 uiDataGridView1.DataSource = viewCGD_GridDataViewList;
