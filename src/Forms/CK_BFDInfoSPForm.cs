@@ -114,9 +114,9 @@ namespace ERP.Forms
                     foreach (CK_BFD_DSModel cK_BFD_DSModel in list3)
                     {
                         // The product query fills the view first, so AutoCopy only adds order
-                        // fields the product lookup left null. First returns null when no product
-                        // matches the code, and the next lines then dereference it.
-                        ViewBFD_GridDataView viewBFD_GridDataView = sqlSugarClient.Queryable<SYCP_JBModel>().Where((SYCP_JBModel it) => it.HY_SYCP_JB_Code == cK_BFD_DSModel.HY_CK_BFD_DS_SYCP_Code).Select<ViewBFD_GridDataView>().First<ViewBFD_GridDataView>();
+                        // fields the product lookup left null. When no product matches the code,
+                        // an empty view is filled instead.
+                        ViewBFD_GridDataView viewBFD_GridDataView = sqlSugarClient.Queryable<SYCP_JBModel>().Where((SYCP_JBModel it) => it.HY_SYCP_JB_Code == cK_BFD_DSModel.HY_CK_BFD_DS_SYCP_Code).Select<ViewBFD_GridDataView>().First<ViewBFD_GridDataView>() ?? new ViewBFD_GridDataView();
                         AutoCopy(cK_BFD_DSModel, ref viewBFD_GridDataView);
                         // Set explicitly because AutoCopy skips non-nullable value types. Without
                         // this line the grid rows would keep the product query's Id.
@@ -124,7 +124,7 @@ namespace ERP.Forms
                         // Approval number is taken from the first SYCP_SY row for the product
                         // code.
                         SYCP_SYModel sYCP_SYModel = sqlSugarClient.Queryable<SYCP_SYModel>().Where((SYCP_SYModel it) => it.HY_SYCP_SY_SYCP_Code == cK_BFD_DSModel.HY_CK_BFD_DS_SYCP_Code).First<SYCP_SYModel>();
-                        viewBFD_GridDataView.HY_SYCP_SY_PZWH = sYCP_SYModel.HY_SYCP_SY_PZWH;
+                        viewBFD_GridDataView.HY_SYCP_SY_PZWH = sYCP_SYModel?.HY_SYCP_SY_PZWH;
                         this.viewBFD_GridDataViewList.Add(viewBFD_GridDataView);
                     }
                 }
@@ -201,10 +201,11 @@ namespace ERP.Forms
                 List<CK_BFD_SPLModel> source = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where(it => it.HY_CK_BFD_SPL_BFD_DT_Code == xk_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
                 if (source != null && source.Count > 0)
                 {
-                    // LINQ First throws InvalidOperationException when no step in the chain
-                    // belongs to the current user. Load only enables this button for the user on
-                    // the active step, so that user must always have a step.
-                    CK_BFD_SPLModel cK_BFD_SPLModel = source.First((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_User_Id == Main.HY_User_Id);
+                    // LINQ First throws InvalidOperationException when the current user holds no
+                    // active step in the chain. Load only enables this button for the user on
+                    // the active step, so that user must always have one.
+                    CK_BFD_SPLModel cK_BFD_SPLModel = source.First((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_User_Id == Main.HY_User_Id && it.HY_CK_BFD_SPL_Stus == 1);
+                    sqlSugarClient.Ado.BeginTran();
                     cK_BFD_SPLModel.HY_CK_BFD_SPL_Stus = new int?(2);
                     sqlSugarClient.Updateable<CK_BFD_SPLModel>(cK_BFD_SPLModel).ExecuteCommand();
 
@@ -226,9 +227,9 @@ namespace ERP.Forms
                         {
                             // 确认审批
                             xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(2);
-                            // The order status is saved before any stock row changes. A return on
-                            // a later failed update keeps this new status, and the earlier items
-                            // keep their stock changes.
+                            // The order status is saved before any stock row changes, in the same
+                            // transaction. A return on a later failed update rolls back this
+                            // status, the step rows and the earlier stock changes.
                             sqlSugarClient.Updateable<CK_BFD_DTModel>(xk_BFD_DTModel).ExecuteCommand();
 
                             List<CK_STORE_DetailModel> ck_STORE_DetailModelList = new List<CK_STORE_DetailModel>();
@@ -249,6 +250,8 @@ namespace ERP.Forms
                                     cK_STOREModel.HY_CK_STORE_Count = cK_STOREModel.HY_CK_STORE_Count - item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -262,6 +265,8 @@ namespace ERP.Forms
                                     cK_STORE_BADModel.HY_CK_STORE_BAD_Count = cK_STORE_BADModel.HY_CK_STORE_BAD_Count + item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -286,6 +291,8 @@ namespace ERP.Forms
                                     };
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -333,12 +340,14 @@ namespace ERP.Forms
 
                             // Both logs are written in one batch after the loop. If the order has
                             // no items, the lists are empty, ExecuteCommand returns 0 and the
-                            // failure tip is shown. The status has already been saved by then.
+                            // failure tip is shown. The status change is then rolled back.
                             // Because of the ||, the second log is skipped when the first one
                             // fails.
                             if (sqlSugarClient.Storageable<CK_STORE_DetailModel>(ck_STORE_DetailModelList).ExecuteCommand() <= 0
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList).ExecuteCommand() <= 0)
                             {
+                                sqlSugarClient.Ado.RollbackTran();
+                                xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                 ShowErrorTip("失败");
                                 return;
                             }
@@ -369,6 +378,8 @@ namespace ERP.Forms
                                     cK_STOREModel2.HY_CK_STORE_Count = cK_STOREModel2.HY_CK_STORE_Count + item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel2).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -382,6 +393,8 @@ namespace ERP.Forms
                                     cK_STORE_BADModel2.HY_CK_STORE_BAD_Count = cK_STORE_BADModel2.HY_CK_STORE_BAD_Count - item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -406,6 +419,8 @@ namespace ERP.Forms
                                     };
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
+                                        sqlSugarClient.Ado.RollbackTran();
+                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -450,6 +465,8 @@ namespace ERP.Forms
                             if (sqlSugarClient.Storageable<CK_STORE_DetailModel>(ck_STORE_DetailModelList2).ExecuteCommand() <= 0
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList2).ExecuteCommand() <= 0)
                             {
+                                sqlSugarClient.Ado.RollbackTran();
+                                xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                 ShowErrorTip("失败");
                                 return;
                             }
@@ -459,6 +476,7 @@ namespace ERP.Forms
                     // Reached on success and also when a plain step approval handed the order on.
                     // Refresh is invoked directly, so the opener must subscribe to it or this
                     // throws NullReferenceException.
+                    sqlSugarClient.Ado.CommitTran();
                     ShowSuccessTip("成功");
                     Refresh();
                     Close();
