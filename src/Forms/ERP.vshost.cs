@@ -32,7 +32,7 @@ namespace ERP.Forms
             this.uiDataGridView1.AddColumn("创建时间", "createTime", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.AddColumn("更新时间", "updateTime", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.Init();
-            SqlSugarClient client = new SqlSugarClient(new ConnectionConfig { ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(), DbType = DbType.MySql, IsAutoCloseConnection = false });
+            SqlSugarClient client = new SqlSugarClient(new ConnectionConfig { ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(), DbType = DbType.MySql, IsAutoCloseConnection = true });
             // Templates are loaded once per dialog; filtering works on this in-memory copy, so
             // templates saved after opening appear only when the dialog is reopened.
             this.dtemplateList = client.Queryable<Models.dtemplate>().ToList<Models.dtemplate>();
