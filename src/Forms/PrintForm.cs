@@ -131,7 +131,7 @@ namespace ERP.Forms
                     // Only the first SY record per product is used for the approval number. If a
                     // product has several, the others are ignored.
                     var zcsy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_CG_CGD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_SY_PZWH = zcsy.HY_SYCP_SY_PZWH;
+                    fmt.HY_SYCP_SY_PZWH = zcsy?.HY_SYCP_SY_PZWH;
                     lstDs.Add(fmt);
                 }
             }
@@ -223,7 +223,7 @@ namespace ERP.Forms
                     fmt.HY_CG_SHD_DS_Id = item.HY_CG_SHD_DS_Id;
                     fmt.HY_CG_SHD_DS_Seq = item.HY_CG_SHD_DS_Seq;
                     var zcsy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_CG_SHD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_SY_PZWH = zcsy.HY_SYCP_SY_PZWH;
+                    fmt.HY_SYCP_SY_PZWH = zcsy?.HY_SYCP_SY_PZWH;
                     lstDs.Add(fmt);
                 }
             }
@@ -303,7 +303,7 @@ namespace ERP.Forms
                     fmt.HY_CG_RKD_DS_Id = item.HY_CG_RKD_DS_Id;
                     fmt.HY_CG_RKD_DS_Seq = item.HY_CG_RKD_DS_Seq;
                     var zcsy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_CG_RKD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_SY_PZWH = zcsy.HY_SYCP_SY_PZWH;
+                    fmt.HY_SYCP_SY_PZWH = zcsy?.HY_SYCP_SY_PZWH;
                     lstDs.Add(fmt);
                     // Details are matched on both the entry code and the product code. A product
                     // appearing on two lines of the same entry therefore adds its detail rows once
@@ -416,12 +416,12 @@ namespace ERP.Forms
                     fmt.HY_XS_XSD_DS_Id = item.HY_XS_XSD_DS_Id;
                     fmt.HY_XS_XSD_DS_Seq = item.HY_XS_XSD_DS_Seq;
                     var zcsy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_XS_XSD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_SY_PZWH = zcsy.HY_SYCP_SY_PZWH;
+                    fmt.HY_SYCP_SY_PZWH = zcsy?.HY_SYCP_SY_PZWH;
                     // Only the first YX record for the product is used. It supplies the producer
                     // name and the producer licence number.
                     var sycp= sqlSugarClient.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == item.HY_XS_XSD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_YX_SCQY = sycp.HY_SYCP_YX_SCQY;
-                    fmt.HY_SYCP_YX_SCQYXKZH = sycp.HY_SYCP_YX_SCQYXKZH;
+                    fmt.HY_SYCP_YX_SCQY = sycp?.HY_SYCP_YX_SCQY;
+                    fmt.HY_SYCP_YX_SCQYXKZH = sycp?.HY_SYCP_YX_SCQYXKZH;
 
                     lstDs.Add(fmt);
                 }
@@ -504,10 +504,10 @@ namespace ERP.Forms
                     fmt.HY_SYCP_JB_Id = item.HY_XS_CKD_DS_Id;
                     fmt.HY_XS_CKD_DS_Seq = item.HY_XS_CKD_DS_Seq;
                     var zcsy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_XS_CKD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_SY_PZWH = zcsy.HY_SYCP_SY_PZWH;
+                    fmt.HY_SYCP_SY_PZWH = zcsy?.HY_SYCP_SY_PZWH;
                     var sycp = sqlSugarClient.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == item.HY_XS_CKD_DS_SYCP_Code).First();
-                    fmt.HY_SYCP_YX_SCQY = sycp.HY_SYCP_YX_SCQY;
-                    fmt.HY_SYCP_YX_SCQYXKZH = sycp.HY_SYCP_YX_SCQYXKZH;
+                    fmt.HY_SYCP_YX_SCQY = sycp?.HY_SYCP_YX_SCQY;
+                    fmt.HY_SYCP_YX_SCQYXKZH = sycp?.HY_SYCP_YX_SCQYXKZH;
                     lstDs.Add(fmt);
                     // Same pairing as the warehouse entry: details are matched on outbound code
                     // plus product code.
@@ -629,7 +629,7 @@ namespace ERP.Forms
             var sycp_sy = sqlSugarClient.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == code).ToList();
 
             // The supplier name printed is the one belonging to the first SY record.
-            var supplier= sqlSugarClient.Queryable<SYKS_JBModel>().Where(it => it.HY_SYKS_JB_Code == sycp_sy[0].HY_SYCP_SY_GYS).First();
+            var supplier= sycp_sy.Count == 0 ? null : sqlSugarClient.Queryable<SYKS_JBModel>().Where(it => it.HY_SYKS_JB_Code == sycp_sy[0].HY_SYCP_SY_GYS).First();
 
             report = new FastReport.Report();
             var file = "./Reports/SYCP.frx";
@@ -641,7 +641,7 @@ namespace ERP.Forms
             report.SetParameterValue("HY_SYCP_YX_PZWH_1_SXRQ", sycp_yx[0].HY_SYCP_YX_PZWH_1_SXRQ == null ? "" : string.Format("{0:d}", sycp_yx[0].HY_SYCP_YX_PZWH_1_SXRQ));
             report.SetParameterValue("HY_SYCP_YX_PZWH_2_HQRQ", sycp_yx[0].HY_SYCP_YX_PZWH_2_HQRQ == null ? "" : string.Format("{0:d}", sycp_yx[0].HY_SYCP_YX_PZWH_2_HQRQ));
             report.SetParameterValue("HY_SYCP_YX_PZWH_2_SXRQ", sycp_yx[0].HY_SYCP_YX_PZWH_2_SXRQ == null ? "" : string.Format("{0:d}", sycp_yx[0].HY_SYCP_YX_PZWH_2_SXRQ));
-            report.SetParameterValue("HY_SYCP_SY_GYS",supplier.HY_SYKS_JB_Name);
+            report.SetParameterValue("HY_SYCP_SY_GYS",supplier == null ? "" : supplier.HY_SYKS_JB_Name);
             report.SetParameterValue("HY_Company_Name", ConfigurationManager.AppSettings["CompanyName"].ToString());
             report.RegisterData(sycp_jb.ToDataTable(), "Table");
             report.RegisterData(sycp_yx.ToDataTable(), "Table1");
@@ -728,10 +728,10 @@ namespace ERP.Forms
 
             // Only the first SY record supplies these dates. Each null date prints as an empty
             // string.
-            report.SetParameterValue("HY_SYKS_SY_FZRQ", ssssy[0].HY_SYKS_SY_FZRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_FZRQ));            
-            report.SetParameterValue("HY_SYKS_SY_SXRQ", ssssy[0].HY_SYKS_SY_SXRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_SXRQ));
-            report.SetParameterValue("HY_SYKS_SY_ZBKSSJ",ssssy[0].HY_SYKS_SY_ZBKSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBKSSJ));
-            report.SetParameterValue("HY_SYKS_SY_ZBJSSJ", ssssy[0].HY_SYKS_SY_ZBJSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBJSSJ));
+            report.SetParameterValue("HY_SYKS_SY_FZRQ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_FZRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_FZRQ));            
+            report.SetParameterValue("HY_SYKS_SY_SXRQ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_SXRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_SXRQ));
+            report.SetParameterValue("HY_SYKS_SY_ZBKSSJ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_ZBKSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBKSSJ));
+            report.SetParameterValue("HY_SYKS_SY_ZBJSSJ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_ZBJSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBJSSJ));
            
             report.SetParameterValue("HY_Company_Name", ConfigurationManager.AppSettings["CompanyName"].ToString());
             report.RegisterData(syksJBs.ToDataTable(), "Table");
