@@ -206,10 +206,10 @@ namespace ERP.Forms
             // by product code, not by id. Otherwise empty models are created for a new request.
             if (sycp_JBModel.HY_SYCP_JB_Id > 0)
             {
-                sycp_YXModel = Db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == sycp_JBModel.HY_SYCP_JB_Code).First();
-                sycp_SYModel = Db.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == sycp_JBModel.HY_SYCP_JB_Code).First();
+                sycp_YXModel = Db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == sycp_JBModel.HY_SYCP_JB_Code).First() ?? new SYCP_YXModel { HY_SYCP_YX_CP_Code = sycp_JBModel.HY_SYCP_JB_Code };
+                sycp_SYModel = Db.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == sycp_JBModel.HY_SYCP_JB_Code).First() ?? new SYCP_SYModel { HY_SYCP_SY_SYCP_Code = sycp_JBModel.HY_SYCP_JB_Code };
                 user = Db.Queryable<UserModel>().Where(it => it.HY_User_Id == sycp_SYModel.HY_SYCP_SY_User_Id).First();
-                dept = Db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == user.HY_User_Dept_Id).First();
+                if (user != null) dept = Db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == user.HY_User_Dept_Id).First();
 
 
                 // HY_SYCP_SY_GYS is matched against supplier codes, so it holds a supplier code.
