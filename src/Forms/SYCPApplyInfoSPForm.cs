@@ -54,13 +54,13 @@ namespace ERP.Forms
             // looked up by product code, not by Id.
             if (sycp_JBModel.HY_SYCP_JB_Id > 0)
             {
-                sycp_YXModel = db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == sycp_JBModel.HY_SYCP_JB_Code).First();
-                sycp_SYModel = db.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == sycp_JBModel.HY_SYCP_JB_Code).First();
+                sycp_YXModel = db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == sycp_JBModel.HY_SYCP_JB_Code).First() ?? new SYCP_YXModel { HY_SYCP_YX_CP_Code = sycp_JBModel.HY_SYCP_JB_Code };
+                sycp_SYModel = db.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == sycp_JBModel.HY_SYCP_JB_Code).First() ?? new SYCP_SYModel { HY_SYCP_SY_SYCP_Code = sycp_JBModel.HY_SYCP_JB_Code };
 
                 // The applicant and department come from the stored usage record, not from the
                 // user viewing the form.
                 userModel = db.Queryable<UserModel>().Where(it => it.HY_User_Id == sycp_SYModel.HY_SYCP_SY_User_Id).First();
-                departmentModel = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == userModel.HY_User_Dept_Id).First();
+                if (userModel != null) departmentModel = db.Queryable<DepartmentModel>().Where(it => it.HY_Dept_Id == userModel.HY_User_Dept_Id).First();
 
                 // The usage record's supplier field holds a supplier code. If no supplier matches,
                 // the label keeps its designer text.
@@ -227,9 +227,9 @@ namespace ERP.Forms
                 if (list != null && list.Count > 0)
                 {
                     // The current user must own a step for this product, because LINQ First throws
-                    // when nothing matches. If the user owns several steps, the first one in the
-                    // list is taken.
-                    SYCP_SPLModel sycp_SPLModel = list.First(it => it.HY_SYCP_SPL_User_Id == Main.HY_User_Id);
+                    // when nothing matches. If the user owns several steps, the active one (status 1)
+                    // is taken.
+                    SYCP_SPLModel sycp_SPLModel = list.First(it => it.HY_SYCP_SPL_User_Id == Main.HY_User_Id && it.HY_SYCP_SPL_Stus == 1);
                     sycp_SPLModel.HY_SYCP_SPL_Stus = 2;
                     db.Updateable(sycp_SPLModel).ExecuteCommand();
 
