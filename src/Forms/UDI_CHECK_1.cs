@@ -188,6 +188,7 @@ namespace ERP.Forms
 
                 try
                 {
+                    packFlag = 0;
                     // The code is tried in turn as the minimum sales unit DI, the use unit DI and
                     // the BTCPBS DI. Only then is it tried as a package DI through the package
                     // table.
@@ -227,8 +228,8 @@ namespace ERP.Forms
                             SCBSSFBHSXRQ = a.SCBSSFBHSXRQ,
                         }).ToList().FirstOrDefault();
 
-                        // A package match sets packFlag. Neither flag is cleared anywhere in this
-                        // form, so once set it stays 1 for every later scan.
+                        // A package match sets packFlag, which is cleared at the start of each
+                        // scan. validFlag is never cleared, so once set it stays 1.
                         if (di != null && this.packFlag == 0)
                         {
                             packFlag = 1;
@@ -297,9 +298,8 @@ namespace ERP.Forms
 
                         if (validFlag == 1)
                         {
-                            // Package details are read by the product DI found above, not by the
-                            // scanned package code.
-                            var v = db.Queryable<udi_download_di_devicepackage>().First(it => it.di == di.ZXXSDYCPBS);
+                            // Package details are read by the scanned package code.
+                            var v = db.Queryable<udi_download_di_devicepackage>().First(it => it.BZCPBS == udi.UID_01);
 
                             C22.Text = v.CPBZJB;
                             C23.Text = "DI：" + v.BZNHXYJBZCPBS;
@@ -501,7 +501,7 @@ namespace ERP.Forms
                 {
                     if (udi.IndexOf(b_4) >= 0 || udi.IndexOf(b_5) >= 0)
                     {
-                        model.UID_10 = udi.Substring(2, udi.IndexOf(b_4) - 2);
+                        model.UID_10 = udi.Substring(2, (udi.IndexOf(b_4) >= 0 ? udi.IndexOf(b_4) : udi.IndexOf(b_5)) - 2);
                         udi = udi.Remove(0, model.UID_10.Length + 2);
                     }
                     else if (udi.IndexOf(b_6) >= 0)
@@ -528,6 +528,12 @@ namespace ERP.Forms
                     case true:
                         udi = udi.Replace(b_4, "$");
                         break;
+                }
+
+                // A serial that directly follows a fixed-length field has no separator before it.
+                if (udi.StartsWith("21"))
+                {
+                    udi = "$" + udi;
                 }
 
                 // Each '$' starts a field. Only 21 is read; anything else after a '$' is dropped
