@@ -237,9 +237,9 @@ namespace ERP.Forms
                     pnlOutbox.Visible = true;
                     if (validFlag == 1)
                     {
-                        // This looks up the package row by the product DI, which is not
-                        // necessarily the package that was scanned.
-                        Entitys.udi_download_di_devicepackage di_devicepackage = db.Queryable<Entitys.udi_download_di_devicepackage>().First(it => it.di == di.ZXXSDYCPBS);
+                        // This looks up the package row of the product for the package DI that
+                        // was scanned.
+                        Entitys.udi_download_di_devicepackage di_devicepackage = db.Queryable<Entitys.udi_download_di_devicepackage>().First(it => it.di == di.ZXXSDYCPBS && it.BZCPBS == uDIModel.UID_01);
                         C22.Text = di_devicepackage.CPBZJB;
                         C23.Text = "DI：" + di_devicepackage.BZNHXYJBZCPBS;
                         C24.Text = "数量：" + di_devicepackage.BZNHXYJCPBSSL.ToString();
@@ -477,17 +477,17 @@ namespace ERP.Forms
                         // The batch value runs up to the GS separator. The removal strips "10"
                         // plus the batch, which leaves the separator in front for the serial loop
                         // below.
-                        uDIModel.UID_10 = udi.Substring(2, udi.IndexOf("\x1D") - 2);
+                        uDIModel.UID_10 = udi.Substring(2, (udi.IndexOf("\x1D") >= 0 ? udi.IndexOf("\x1D") : udi.IndexOf("#")) - 2);
                         udi = udi.Remove(0, uDIModel.UID_10.Length + 2);
                     }
                     else if (udi.IndexOf("<GS>") >= 0)
                     {
-                        // For the "<GS>" text form, the 4-character token is removed after the
-                        // batch. It is also stripped from scannerUtility.Code so that txtUDI,
+                        // For the "<GS>" text form, each token after the batch becomes "$" for
+                        // the serial loop. It is also stripped from scannerUtility.Code so that txtUDI,
                         // which is set after parsing, shows the code without it.
                         uDIModel.UID_10 = udi.Substring(2, udi.IndexOf("<GS>") - 2);
                         udi = udi.Remove(0, uDIModel.UID_10.Length + 2);
-                        udi = udi.Remove(0, 4);
+                        udi = udi.Replace("<GS>", "$");
                         scannerUtility.Code = scannerUtility.Code.Replace("<GS>", "");
                     }
                     else
@@ -503,6 +503,11 @@ namespace ERP.Forms
                     // Each GS separator becomes "$" so that the serial loop can both test the
                     // prefix and split on one visible character.
                     udi = udi.Replace("\x1D", "$");
+                }
+                // A serial that directly follows a fixed-length field has no separator before it.
+                if (udi.StartsWith("21"))
+                {
+                    udi = "$" + udi;
                 }
                 // Each "$" is dropped. If "21" follows, the serial runs up to the next "$" or the
                 // end. Other AIs after a "$" are not recognised, so their text stays in udi while
