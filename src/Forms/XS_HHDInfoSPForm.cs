@@ -40,7 +40,7 @@ namespace ERP.Forms
 
         /// <summary>
         /// Builds the read-only approval view. Every control is disabled afterwards, then only the
-        /// detail button and, for the current approver, the two action buttons are turned back on.
+        /// grid, the detail button and, for the current approver, the two action buttons are turned back on.
         /// </summary>
         private void XS_HHDInfoSPForm_Load(object sender, EventArgs e)
         {
@@ -142,11 +142,11 @@ namespace ERP.Forms
                         c.HY_XS_HHD_DS_Seq = item.HY_XS_HHD_DS_Seq;
 
                         SYCP_SYModel sy = db.Queryable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == item.HY_XS_HHD_DS_SYCP_Code).First();
-                        c.HY_SYCP_SY_PZWH = sy.HY_SYCP_SY_PZWH;
+                        c.HY_SYCP_SY_PZWH = sy?.HY_SYCP_SY_PZWH;
 
                         SYCP_YXModel yx = db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == item.HY_XS_HHD_DS_SYCP_Code).First();
-                        c.HY_SYCP_YX_SCQY = yx.HY_SYCP_YX_SCQY;
-                        c.HY_SYCP_YX_SCQYXKZH = yx.HY_SYCP_YX_SCQYXKZH;
+                        c.HY_SYCP_YX_SCQY = yx?.HY_SYCP_YX_SCQY;
+                        c.HY_SYCP_YX_SCQYXKZH = yx?.HY_SYCP_YX_SCQYXKZH;
 
                         viewHHD_GridDataViewList.Add(c);
                     }
@@ -156,11 +156,12 @@ namespace ERP.Forms
                 uiDataGridView1.DataSource = viewHHD_GridDataViewList;
             }
             // This only walks the form's top-level controls. It runs after the grid is bound, so
-            // the grid is also disabled.
+            // the grid is also disabled and then turned back on so a row can be selected.
             foreach (Control c in Controls)
             {
                 c.Enabled = false;
             }
+            uiDataGridView1.Enabled = true;
             uiSymbolButton19.Enabled = true;
 
             // A review-list row with status 1 marks whose turn it is. Status 2 marks a finished
@@ -238,10 +239,10 @@ namespace ERP.Forms
                     {
                         #region 销售换货单
                         // Status 1 moves to 2 on the final approval. The header is saved before
-                        // any stock change, so a stock failure afterwards leaves the order marked
-                        // approved.
+                        // any stock change, in the same transaction as the stock writes.
                         if (xs_HHD_DTModel.HY_XS_HHD_DT_SPZT == 1)
                         {
+                            db.Ado.BeginTran();
                             xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 2;
                             db.Updateable<XS_HHD_DTModel>(xs_HHD_DTModel).ExecuteCommand();
                             //入库
@@ -298,6 +299,8 @@ namespace ERP.Forms
                                     ss.HY_CK_STORE_Count = ss.HY_CK_STORE_Count + item.HY_CK_STORE_Count;
                                     if (db.Updateable<CK_STOREModel>(ss).ExecuteCommand() <= 0)
                                     {
+                                        db.Ado.RollbackTran();
+                                        xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
                                         ShowSuccessTip("失败");
                                         return;
                                     }
@@ -306,6 +309,8 @@ namespace ERP.Forms
                                 {
                                     if (db.Storageable<CK_STOREModel>(item).ExecuteCommand() <= 0)
                                     {
+                                        db.Ado.RollbackTran();
+                                        xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
                                         ShowSuccessTip("失败");
                                         return;
                                     }
@@ -315,9 +320,12 @@ namespace ERP.Forms
                             // saving the detail status when the movement save fails.
                             if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_deatil).ExecuteCommand() <= 0)
                             {
+                                db.Ado.RollbackTran();
+                                xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
                                 ShowSuccessTip("失败");
                                 return;
                             }
+                            db.Ado.CommitTran();
                         }
                         // Reverse approval sets status 4 back to 0. This is a separate if, not an
                         // else, so only one branch can run for a given starting status.
@@ -411,8 +419,7 @@ namespace ERP.Forms
                                     }
                                 }
                             }
-                            // As on the inbound path, a failure here leaves the earlier header and
-                            // stock writes in place.
+                            // A failure here leaves the earlier header and stock writes in place.
                             if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_deatil).ExecuteCommand() <= 0)
                             {
                                 ShowSuccessTip("失败");
