@@ -62,6 +62,10 @@ namespace ERP
             object sender, RunWorkerCompletedEventArgs e)
         {
             HideProcessForm();
+            if (e.Error != null)
+            {
+                ShowErrorDialog("数据库升级失败", e.Error.Message);
+            }
         }
         /// <summary>
         /// 执行线程任务，升级数据库
