@@ -13,7 +13,7 @@ namespace ERP.Models
     /// HY_Dept each hold one source's columns. The property names, with these prefixes, are what
     /// forms and reports bind to.
     /// </summary>
-    public class Report_SYCP_SYKS
+    public class Report_SYCP_SYKS : INotifyPropertyChanged
     {
 
         /// <summary>
