@@ -66,7 +66,7 @@ namespace ERP.Models
         /// <summary>
         /// 商品名称
         /// </summary>
-        [SqlSugar.SugarColumn(IsPrimaryKey = true)]
+        [SqlSugar.SugarColumn(IsPrimaryKey = false)]
         public string HY_SYCP_Name
         {
             // Each string passed to OnPropertyChanged must match its property name exactly.
