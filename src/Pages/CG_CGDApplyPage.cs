@@ -177,9 +177,9 @@ namespace ERP.Pages
 
                 // Each order must reference an existing user, department and supplier. Find
                 // returns null otherwise, and reading the name from it throws.
-                viewCG_CGD_DT.HY_CG_CGD_DT_User_Name = List_User.Find(it => it.HY_User_Id == viewCG_CGD_DT.HY_CG_CGD_DT_User_Id).HY_User_Name;
-                viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Name = List_Dpet.Find(it => it.HY_Dept_Id == viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Id).HY_Dept_Name;
-                viewCG_CGD_DT.HY_CG_CGD_DT_GYS_Name = List_SYKS_JB.Find(it => it.HY_SYKS_JB_Code == viewCG_CGD_DT.HY_CG_CGD_DT_GYS).HY_SYKS_JB_Name;
+                viewCG_CGD_DT.HY_CG_CGD_DT_User_Name = List_User.Find(it => it.HY_User_Id == viewCG_CGD_DT.HY_CG_CGD_DT_User_Id)?.HY_User_Name;
+                viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Name = List_Dpet.Find(it => it.HY_Dept_Id == viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Id)?.HY_Dept_Name;
+                viewCG_CGD_DT.HY_CG_CGD_DT_GYS_Name = List_SYKS_JB.Find(it => it.HY_SYKS_JB_Code == viewCG_CGD_DT.HY_CG_CGD_DT_GYS)?.HY_SYKS_JB_Name;
                 global_list.Add(viewCG_CGD_DT);
             }
 
@@ -246,6 +246,10 @@ namespace ERP.Pages
         /// </summary>
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CG_CGD_DTModel model = uiDataGridView1.CurrentRow.DataBoundItem as CG_CGD_DTModel;
             model = getLatestModel(model);
             if (model == null)
@@ -255,9 +259,9 @@ namespace ERP.Pages
                 return;
             }
 
-            // Submitting is refused for statuses 1, 2 and 3. Every other status goes on to build a
+            // Submitting is refused for statuses 1, 2, 3 and 4. Every other status goes on to build a
             // new approval chain.
-            if (model.HY_CG_CGD_DT_SPZT == 1 || model.HY_CG_CGD_DT_SPZT == 2 || model.HY_CG_CGD_DT_SPZT == 3)
+            if (model.HY_CG_CGD_DT_SPZT == 1 || model.HY_CG_CGD_DT_SPZT == 2 || model.HY_CG_CGD_DT_SPZT == 3 || model.HY_CG_CGD_DT_SPZT == 4)
             {
                 ShowWarningTip("已在审批流程中");
             }
@@ -394,6 +398,10 @@ namespace ERP.Pages
         /// </summary>
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CG_CGD_DTModel model = uiDataGridView1.CurrentRow.DataBoundItem as CG_CGD_DTModel;
             model = getLatestModel(model);
             if (model == null)
@@ -685,19 +693,17 @@ namespace ERP.Pages
                                     throw new Exception("创建失败");
                                 }
 
-                                if (Db.Insertable(list_ds).ExecuteCommand() > 0)
-                                {
-                                    // The commit happens inside the per-code loop, right after the
-                                    // first order whose detail insert affected rows.
-                                    Db.Ado.CommitTran();
-                                    ShowSuccessTip("成功");
-                                    RefreshForm();
-                                }
-                                else
+                                if (Db.Insertable(list_ds).ExecuteCommand() <= 0)
                                 {
                                     throw new Exception("创建失败");
                                 }
                             }
+
+                            // The commit happens once, after every order and its detail lines
+                            // have been inserted.
+                            Db.Ado.CommitTran();
+                            ShowSuccessTip("成功");
+                            RefreshForm();
                         }
                     }
                 }
@@ -717,6 +723,10 @@ namespace ERP.Pages
 
         private void uiSymbolButton8_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CG_CGD_DTModel model = uiDataGridView1.CurrentRow.DataBoundItem as CG_CGD_DTModel;
             model = getLatestModel(model);
             if (model == null)
