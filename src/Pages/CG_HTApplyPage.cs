@@ -297,7 +297,7 @@ namespace ERP.Pages
                     try
                     {
                         string strFilename = SaveFileDialog.FileName.ToString();
-                        FileStream fs = new FileStream(strFilename, FileMode.OpenOrCreate, FileAccess.Write);
+                        FileStream fs = new FileStream(strFilename, FileMode.Create, FileAccess.Write);
                         int length = CG_HT_FileModel.HY_CG_HT_FILE_CONTENT.Length;
                         fs.Write(CG_HT_FileModel.HY_CG_HT_FILE_CONTENT, 0, length);
                         fs.Close();
