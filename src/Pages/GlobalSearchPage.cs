@@ -436,13 +436,13 @@ namespace ERP.Pages
                         break;
                 }
                 // The staff, department and partner names are resolved in memory against lists
-                // loaded once per refresh. Find returns null when no entry matches, and the member
-                // access that follows depends on a match existing.
-                rows.HY_CG_CGD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_CGD_DT_User_Id).HY_User_Name;
-                rows.HY_CG_CGD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_CGD_DT_Dept_Id).HY_Dept_Name;
+                // loaded once per refresh. Find returns null when no entry matches, and the name
+                // is then left null.
+                rows.HY_CG_CGD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_CGD_DT_User_Id)?.HY_User_Name;
+                rows.HY_CG_CGD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_CGD_DT_Dept_Id)?.HY_Dept_Name;
                 // The supplier name is looked up in the SYKS_JB list by matching the order's GYS
                 // field against HY_SYKS_JB_Code.
-                rows.HY_CG_CGD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_CG_CGD_DT_GYS).HY_SYKS_JB_Name;
+                rows.HY_CG_CGD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_CG_CGD_DT_GYS)?.HY_SYKS_JB_Name;
                 pageDataList1.Add(rows);
             }
             // The data source is cleared before the new list is assigned, so the grid rebinds even
@@ -481,7 +481,7 @@ namespace ERP.Pages
                 // The receipt grid binds its supplier column to HY_CG_CGD_DT_GYS_Name, not to an
                 // SHD-named property. This line sets that property, taking its value from the
                 // receipt's own HY_CG_SHD_DT_GYS field.
-                rows.HY_CG_CGD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_CG_SHD_DT_GYS).HY_SYKS_JB_Name;
+                rows.HY_CG_CGD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_CG_SHD_DT_GYS)?.HY_SYKS_JB_Name;
                 pageDataList2.Add(rows);
             }
             uiDataGridView_CG_SHD.DataSource = null;
@@ -515,8 +515,8 @@ namespace ERP.Pages
                         rows.HY_CG_RKD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_CG_RKD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_RKD_DT_User_Id).HY_User_Name;
-                rows.HY_CG_RKD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_RKD_DT_Dept_Id).HY_Dept_Name;
+                rows.HY_CG_RKD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_RKD_DT_User_Id)?.HY_User_Name;
+                rows.HY_CG_RKD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_RKD_DT_Dept_Id)?.HY_Dept_Name;
                 pageDataList3.Add(rows);
             }
             uiDataGridView_CG_RKD.DataSource = null;
@@ -550,8 +550,8 @@ namespace ERP.Pages
                         rows.HY_CG_BFD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_CG_BFD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_BFD_DT_User_Id).HY_User_Name;
-                rows.HY_CG_BFD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_BFD_DT_Dept_Id).HY_Dept_Name;
+                rows.HY_CG_BFD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_CG_BFD_DT_User_Id)?.HY_User_Name;
+                rows.HY_CG_BFD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_CG_BFD_DT_Dept_Id)?.HY_Dept_Name;
                 pageDataList4.Add(rows);
             }
             uiDataGridView_CG_BFD.DataSource = null;
@@ -585,12 +585,12 @@ namespace ERP.Pages
                         rows.HY_XS_XSD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_XS_XSD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_XSD_DT_User_Id).HY_User_Name;
-                rows.HY_XS_XSD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_XSD_DT_Dept_Id).HY_Dept_Name;
+                rows.HY_XS_XSD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_XSD_DT_User_Id)?.HY_User_Name;
+                rows.HY_XS_XSD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_XSD_DT_Dept_Id)?.HY_Dept_Name;
                 // For sales documents the partner is a customer. It is matched on KH_Code but
                 // stored in the property whose name ends in GYS_Name, because that is the property
                 // the grid column binds to.
-                rows.HY_XS_XSD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_XSD_DT_KH_Code).HY_SYKS_JB_Name;
+                rows.HY_XS_XSD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_XSD_DT_KH_Code)?.HY_SYKS_JB_Name;
                 pageDataList5.Add(rows);
             }
             uiDataGridView_XS_XSD.DataSource = null;
@@ -622,11 +622,11 @@ namespace ERP.Pages
                         rows.HY_XS_CKD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_XS_CKD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_CKD_DT_User_Id).HY_User_Name;
-                rows.HY_XS_CKD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_CKD_DT_Dept_Id).HY_Dept_Name;
+                rows.HY_XS_CKD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_CKD_DT_User_Id)?.HY_User_Name;
+                rows.HY_XS_CKD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_CKD_DT_Dept_Id)?.HY_Dept_Name;
                 // This property has no DT in its name, matching the column "HY_XS_CKD_GYS_Name"
                 // added in GlobalSearch_Load. Both names must change together.
-                rows.HY_XS_CKD_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_CKD_DT_KH_Code).HY_SYKS_JB_Name;
+                rows.HY_XS_CKD_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_CKD_DT_KH_Code)?.HY_SYKS_JB_Name;
                 pageDataList6.Add(rows);
             }
             uiDataGridView_XS_CKD.DataSource = null;
@@ -659,11 +659,11 @@ namespace ERP.Pages
                         rows.HY_XS_THD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_XS_THD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_THD_DT_User_Id).HY_User_Name;
-                rows.HY_XS_THD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_THD_DT_Dept_Id).HY_Dept_Name;
+                rows.HY_XS_THD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_THD_DT_User_Id)?.HY_User_Name;
+                rows.HY_XS_THD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_THD_DT_Dept_Id)?.HY_Dept_Name;
                 // This property is likewise named without DT, to match the column binding of the
                 // return grid.
-                rows.HY_XS_THD_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_THD_DT_KH_Code).HY_SYKS_JB_Name;
+                rows.HY_XS_THD_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_THD_DT_KH_Code)?.HY_SYKS_JB_Name;
                 pageDataList7.Add(rows);
             }
             uiDataGridView_XS_THD.DataSource = null;
@@ -696,9 +696,9 @@ namespace ERP.Pages
                         rows.HY_XS_HHD_DT_SPZT_Text = "反审中";
                         break;
                 }
-                rows.HY_XS_HHD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_HHD_DT_User_Id).HY_User_Name;
-                rows.HY_XS_HHD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_HHD_DT_Dept_Id).HY_Dept_Name;
-                rows.HY_XS_HHD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_HHD_DT_KH_Code).HY_SYKS_JB_Name;
+                rows.HY_XS_HHD_DT_User_Name = userList.Find(it => it.HY_User_Id == rows.HY_XS_HHD_DT_User_Id)?.HY_User_Name;
+                rows.HY_XS_HHD_DT_Dept_Name = departmentList.Find(it => it.HY_Dept_Id == rows.HY_XS_HHD_DT_Dept_Id)?.HY_Dept_Name;
+                rows.HY_XS_HHD_DT_GYS_Name = gysList.Find(it => it.HY_SYKS_JB_Code == rows.HY_XS_HHD_DT_KH_Code)?.HY_SYKS_JB_Name;
                 pageDataList8.Add(rows);
             }
             uiDataGridView_XS_HHD.DataSource = null;
