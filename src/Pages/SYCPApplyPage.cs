@@ -126,7 +126,11 @@ namespace ERP.Pages
                 var yx = db.Queryable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == jb_list[i].HY_SYCP_JB_Code).First();
                 // A missing expiry date means the certificate never expires. "{0:d}" formats the
                 // date as a short date in the current culture.
-                if (!yx.HY_SYCP_YX_PZWH_1_SXRQ.HasValue)
+                if (yx == null)
+                {
+                    v.HY_SYCP_YX_PZWH_1_SXRQ = string.Empty;
+                }
+                else if (!yx.HY_SYCP_YX_PZWH_1_SXRQ.HasValue)
                 {
                     v.HY_SYCP_YX_PZWH_1_SXRQ = "永久有效";
                 }
@@ -160,7 +164,7 @@ namespace ERP.Pages
             }
             // Both filters are substring matches. An empty search text or the blank combo item
             // matches every row, and "审批中" does not match "未审批".
-            global_list = global_list.FindAll(it => it.HY_SYCP_JB_Code.Contains(uiTextBox_code.Text.Trim()) && it.HY_SYCP_JB_SPZT_Text.Contains(uiComboBox_SPZT.Text.Trim()));
+            global_list = global_list.FindAll(it => it.HY_SYCP_JB_Code.Contains(uiTextBox_code.Text.Trim()) && (it.HY_SYCP_JB_SPZT_Text ?? string.Empty).Contains(uiComboBox_SPZT.Text.Trim()));
             // The pager total must equal the filtered list's count, because the page handler
             // slices global_list by index.
             uiPagination.TotalCount = global_list.Count;
@@ -168,6 +172,10 @@ namespace ERP.Pages
         }
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             SYCP_JBModel current_model = uiDataGridView1.CurrentRow.DataBoundItem as SYCP_JBModel;
             current_model = getLatestModel(current_model);
             if (current_model == null)
@@ -319,6 +327,10 @@ namespace ERP.Pages
 
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             SYCP_JBModel current_model = uiDataGridView1.CurrentRow.DataBoundItem as SYCP_JBModel;
             current_model = getLatestModel(current_model);
             if (current_model == null)
@@ -403,11 +415,12 @@ namespace ERP.Pages
                 if (ShowAskDialog(string.Format("是否确认删除：{0}", current_model.HY_SYCP_JB_Code)))
                 {
                     SqlSugarClient db = new SqlSugarClient(new ConnectionConfig() { ConnectionString = System.Configuration.ConfigurationManager.AppSettings["SqlConnectionString"].ToString(), DbType = SqlSugar.DbType.MySql, IsAutoCloseConnection = true });
-                    // Success requires rows in all three tables. A product with no SY rows shows
-                    // failure even though its JB and YX rows are already gone.
-                    if (db.Deleteable<SYCP_JBModel>().Where(it => it.HY_SYCP_JB_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand() > 0
-                        && db.Deleteable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand() > 0
-                        && db.Deleteable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand() > 0)
+                    // All three tables are cleared for the product. Success requires that the JB
+                    // row was deleted.
+                    int jb_count = db.Deleteable<SYCP_JBModel>().Where(it => it.HY_SYCP_JB_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand();
+                    db.Deleteable<SYCP_YXModel>().Where(it => it.HY_SYCP_YX_CP_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand();
+                    db.Deleteable<SYCP_SYModel>().Where(it => it.HY_SYCP_SY_SYCP_Code == current_model.HY_SYCP_JB_Code).ExecuteCommand();
+                    if (jb_count > 0)
                     {
                         ShowSuccessTip("删除成功");
                     }
