@@ -166,9 +166,9 @@ namespace ERP.Pages
                 {
                     _view.HY_XS_CKD_DT_SPZT_Text = "反审中";
                 }
-                _view.HY_XS_CKD_DT_User_Name = userlist.Find(it => it.HY_User_Id == _view.HY_XS_CKD_DT_User_Id).HY_User_Name;
-                _view.HY_XS_CKD_DT_Dept_Name = deptlist.Find(it => it.HY_Dept_Id == _view.HY_XS_CKD_DT_Dept_Id).HY_Dept_Name;
-                _view.HY_XS_CKD_GYS_Name = gyslist.Find(it => it.HY_SYKS_JB_Code == _view.HY_XS_CKD_DT_KH_Code).HY_SYKS_JB_Name;
+                _view.HY_XS_CKD_DT_User_Name = userlist.Find(it => it.HY_User_Id == _view.HY_XS_CKD_DT_User_Id)?.HY_User_Name;
+                _view.HY_XS_CKD_DT_Dept_Name = deptlist.Find(it => it.HY_Dept_Id == _view.HY_XS_CKD_DT_Dept_Id)?.HY_Dept_Name;
+                _view.HY_XS_CKD_GYS_Name = gyslist.Find(it => it.HY_SYKS_JB_Code == _view.HY_XS_CKD_DT_KH_Code)?.HY_SYKS_JB_Name ?? string.Empty;
                 global_list.Add(_view);
             }
             // Applies substring matches on code, status text and customer name, plus an inclusive
@@ -241,6 +241,7 @@ namespace ERP.Pages
         #region 按钮操作
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null) return;
             XS_CKD_DTModel xS_CKD_DTModel = uiDataGridView1.CurrentRow.DataBoundItem as XS_CKD_DTModel;
             xS_CKD_DTModel = getLatestModel(xS_CKD_DTModel);
             if (xS_CKD_DTModel == null)
@@ -331,6 +332,7 @@ namespace ERP.Pages
         //撤回审批
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null) return;
             XS_CKD_DTModel model = uiDataGridView1.CurrentRow.DataBoundItem as XS_CKD_DTModel;
             model = getLatestModel(model);
             if (model == null)
@@ -470,6 +472,7 @@ namespace ERP.Pages
         //反审
         private void uiSymbolButton7_Click(object sender, EventArgs e)
         {
+            if (uiDataGridView1.CurrentRow == null) return;
             XS_CKD_DTModel model = uiDataGridView1.CurrentRow.DataBoundItem as XS_CKD_DTModel;
             model = getLatestModel(model);
             if (model == null)
@@ -546,6 +549,11 @@ namespace ERP.Pages
             // Reads header fields for the report through inner joins on user, department and
             // customer tables, so matching rows must exist in all of them for this order.
             Report_Parameter_XS_CKD_DT par = db.Queryable<XS_CKD_DTModel, UserModel, DepartmentModel, SYKS_JBModel, SYKS_SYModel>((t1, t2, t3, t4, t5) => t1.HY_XS_CKD_DT_User_Id == t2.HY_User_Id && t1.HY_XS_CKD_DT_Dept_Id == t3.HY_Dept_Id && t1.HY_XS_CKD_DT_KH_Code == t4.HY_SYKS_JB_Code && t4.HY_SYKS_JB_Code == t5.HY_SYKS_SY_SYKS_Code).Where(t1 => t1.HY_XS_CKD_DT_Code == code).Select<Report_Parameter_XS_CKD_DT>().First();
+            if (par == null)
+            {
+                ShowErrorDialog("单据信息不完整");
+                return;
+            }
             MemoryStream ms = new MemoryStream(template.data);
             DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
             report.LoadLayout(ms);
@@ -785,7 +793,7 @@ namespace ERP.Pages
             apply(code);
         }
         /// <summary>
-        /// Starts approval for one order. Statuses 1, 2 and 3 are refused here; any other status
+        /// Starts approval for one order. Statuses 1, 2, 3 and 4 are refused here; any other status
         /// goes on to the quantity check, the approver list and the confirmation. Confirming adds
         /// this order's outbound quantities to the sales order lines, marks the order 1 and writes
         /// a fresh approval chain.
@@ -801,7 +809,7 @@ namespace ERP.Pages
             // Re-reads the order by code, so the status test uses stored data rather than the
             // caller's copy.
             XS_CKD_DTModel model = db.Queryable<XS_CKD_DTModel>().Where(it => it.HY_XS_CKD_DT_Code == code).First();
-            if (model.HY_XS_CKD_DT_SPZT == 1 || model.HY_XS_CKD_DT_SPZT == 2 || model.HY_XS_CKD_DT_SPZT == 3)
+            if (model.HY_XS_CKD_DT_SPZT == 1 || model.HY_XS_CKD_DT_SPZT == 2 || model.HY_XS_CKD_DT_SPZT == 3 || model.HY_XS_CKD_DT_SPZT == 4)
             {
                 ShowWarningTip("已在审批流程中");
                 return;
