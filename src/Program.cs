@@ -69,9 +69,16 @@ namespace ERP
                 {
                     // Location uses "/" in some forms, so it is normalised to "\" before being
                     // compared with MainModule.FileName.
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
+                    try
                     {
-                        return process;//找到运行的进程
+                        if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
+                        {
+                            return process;//找到运行的进程
+                        }
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                        // The module of a process owned by another user or session cannot be read; skip it.
                     }
                 }
             }
