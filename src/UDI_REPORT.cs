@@ -1,6 +1,7 @@
 using ERP.Forms;
 using MySql.Data.MySqlClient;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
@@ -102,9 +103,9 @@ namespace ERP
                         dr["器械类别"] = dr["器械类别"].ToString() == "器械" ? 1 : 0;
                         dr["产品类别"] = dr["产品类别"].ToString() == "设备" ? 1 : 0;
                         dr["是否标记为一次性使用"] = dr["是否标记为一次性使用"].ToString() == "是" ? 1 : 0;
-                        dr["最大重复使用次数"] = dr["是否标记为一次性使用"].ToString() != null ? dr["是否标记为一次性使用"].ToString() : "";
+                        dr["最大重复使用次数"] = dr["最大重复使用次数"].ToString() != "" ? dr["最大重复使用次数"].ToString() : (object)DBNull.Value;
                         dr["是否为无菌包装"] = dr["是否为无菌包装"].ToString() == "是" ? 1 : 0;
-                        dr["使用前是否需要进行灭菌"] = dr["使用前是否需要进行灭菌"].ToString() == "设备" ? 1 : 0;
+                        dr["使用前是否需要进行灭菌"] = dr["使用前是否需要进行灭菌"].ToString() == "是" ? 1 : 0;
                         // Maps the MR safety text to codes: 安全=0, 条件安全=1, 不安全=2, and anything
                         // else, blanks included, becomes 3.
                         dr["磁共振（MR）安全相关信息"] = dr["磁共振（MR）安全相关信息"].ToString() == "安全" ? 0 : dr["磁共振（MR）安全相关信息"].ToString() == "条件安全" ? 1 : dr["磁共振（MR）安全相关信息"].ToString() == "不安全" ? 2 : 3;
@@ -132,6 +133,7 @@ namespace ERP
                                 v[i] = "4";
                             }
                         }
+                        dr["标识载体"] = string.Join(",", v);
                         // Deletes the existing record with the same minimum sales unit identifier
                         // first, so importing the same DI again replaces it instead of duplicating
                         // it.
@@ -197,6 +199,7 @@ namespace ERP
                     DataTable dataTable1 = new DataTable();
                     dataTable1 = GetExcelData1(str).Tables["[包装标识信息$]"];
                     dataTable1.Columns.Add("di", typeof(string));
+                    HashSet<string> clearedDi = new HashSet<string>();
                     foreach (DataRow dr in dataTable1.Rows)
                     {
                         DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
@@ -205,11 +208,14 @@ namespace ERP
                         {
                             st = drswbs[0]["最小销售单元产品标识"].ToString();
                         }
-                        string sql = "delete from udi_download_di_devicepackage where di=@di";
-                        cmd.CommandText = sql;
-                        cmd.Parameters.Clear();
-                        cmd.Parameters.AddWithValue("@di", st);
-                        cmd.ExecuteNonQuery();
+                        if (clearedDi.Add(st))
+                        {
+                            string sql = "delete from udi_download_di_devicepackage where di=@di";
+                            cmd.CommandText = sql;
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("@di", st);
+                            cmd.ExecuteNonQuery();
+                        }
                         string sql1 = "insert into udi_download_di_devicepackage(di,BZCPBS,BZNHXYJBZCPBS,BZNHXYJCPBSSL,CPBZJB) values(@di,@包装产品标识,@包装内含小一级包装产品标识,@本级包装内包含小一级相同产品标识的包装数量,@产品包装级别)";
                         cmd.CommandText = sql1;
                         cmd.Parameters.Clear();
