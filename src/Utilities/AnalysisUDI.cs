@@ -66,10 +66,11 @@ namespace ERP.Utilities
                 }
                 if (udi.StartsWith("11"))
                 {
-                    udiModel.UID_11 = udi.Remove(0,2);
+                    udiModel.UID_11 = udi.Substring(2, 6);
+                    udi = udi.Remove(0, 8);
                 }
                 // Returns early when 11 is the final remaining field.
-                if (udi.Equals("11" + udiModel.UID_11))
+                if (udi.Length == 0)
                 {
                     return udiModel;
                 }
