@@ -192,8 +192,8 @@ namespace ERP.Pages
 
                 // Every order's user and department id must exist in the loaded lists. Find
                 // returns null for a missing id, and reading the name from that null throws.
-                model.HY_CK_BFCKD_DT_User_Name = userList.Find(it => it.HY_User_Id == model.HY_CK_BFCKD_DT_User_Id).HY_User_Name;
-                model.HY_CK_BFCKD_DT_Dept_Name = deptList.Find(it => it.HY_Dept_Id == model.HY_CK_BFCKD_DT_Dept_Id).HY_Dept_Name;
+                model.HY_CK_BFCKD_DT_User_Name = userList.Find(it => it.HY_User_Id == model.HY_CK_BFCKD_DT_User_Id)?.HY_User_Name;
+                model.HY_CK_BFCKD_DT_Dept_Name = deptList.Find(it => it.HY_Dept_Id == model.HY_CK_BFCKD_DT_Dept_Id)?.HY_Dept_Name;
                 global_list.Add(model);
             }
 
@@ -267,6 +267,10 @@ namespace ERP.Pages
         //审批
         private void uiSymbolButton5_Click(object sender, EventArgs e)
         {
+            if (this.uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CK_BFCKD_DTModel model = this.uiDataGridView1.CurrentRow.DataBoundItem as CK_BFCKD_DTModel;
 
             model = getLatestModel(model);
@@ -278,9 +282,8 @@ namespace ERP.Pages
                 return;
             }
 
-            // State 4 is not refused here, so an order under reversal can be resubmitted. States
-            // 1, 2 and 3 are refused.
-            if (model.HY_CK_BFCKD_DT_SPZT == 1 || model.HY_CK_BFCKD_DT_SPZT == 2 || model.HY_CK_BFCKD_DT_SPZT == 3)
+            // States 1, 2, 3 and 4 are refused, so an order under reversal keeps its own chain.
+            if (model.HY_CK_BFCKD_DT_SPZT == 1 || model.HY_CK_BFCKD_DT_SPZT == 2 || model.HY_CK_BFCKD_DT_SPZT == 3 || model.HY_CK_BFCKD_DT_SPZT == 4)
             {
                 ShowWarningTip("已在审批流程中");
                 return;
@@ -427,6 +430,10 @@ namespace ERP.Pages
 
         private void uiSymbolButton4_Click(object sender, EventArgs e)
         {
+            if (this.uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CK_BFCKD_DTModel model = this.uiDataGridView1.CurrentRow.DataBoundItem as CK_BFCKD_DTModel;
 
             model = getLatestModel(model);
@@ -573,6 +580,10 @@ namespace ERP.Pages
 
         private void uiSymbolButton8_Click(object sender, EventArgs e)
         {
+            if (this.uiDataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             CK_BFCKD_DTModel model = this.uiDataGridView1.CurrentRow.DataBoundItem as CK_BFCKD_DTModel;
 
             model = getLatestModel(model);
