@@ -19,7 +19,7 @@ namespace ERP.Tests
     /// <summary>J20 single scan, J21 batch scan and report, J22 DI import — Main → 质检报告 (UDI_REPORT).</summary>
     public class UdiTests : IDisposable
     {
-        const string A = "06901234567892", B = "06901234567908", Pack = "16901234567899", Name = "一次性使用无菌注射器";
+        const string A = "06901234567892", B = "06901234567908", Pack = "16901234567899", Case = "26901234567896", Name = "一次性使用无菌注射器";
         const string Lot1 = "0106901234567892112401151727011410A2401\u001d21", Lot2 = "0106901234567892112401151727011410A2402\u001d21";
         static readonly string[] DiHeader = { "主键编号", "最小销售单元产品标识", "最小销售单元中使用单元的数量", "使用单元产品标识", "产品标识编码体系名称",
             "是否有本体标识", "本体产品标识与最小销售单元产品标识一致", "本体产品标识", "标识载体", "是否与注册/备案产品标识一致", "注册/备案产品标识",
@@ -35,11 +35,11 @@ namespace ERP.Tests
 
         public void Dispose() { Ui.CloseAll(); Directory.Delete(dir, true); Environment.CurrentDirectory = cwd; }
 
-        static string[] Product(string key, string di, string name, string serial)
+        static string[] Product(string key, string di, string name, string serial, string reuse)
         {
             var v = new Dictionary<string, string> { { "主键编号", key }, { "最小销售单元产品标识", di }, { "最小销售单元中使用单元的数量", "1" },
                 { "产品标识编码体系名称", "GS1" }, { "标识载体", "一维码" }, { "产品名称/通用名称", name }, { "规格型号", "5ml" }, { "器械类别", "器械" },
-                { "产品类别", "耗材" }, { "医疗器械注册人/备案人名称", "示例医疗器械有限公司" }, { "注册证编号/备案凭证编号", "国械注准20240001" },
+                { "产品类别", "耗材" }, { "最大重复使用次数", reuse }, { "使用前是否需要进行灭菌", "是" }, { "医疗器械注册人/备案人名称", "示例医疗器械有限公司" }, { "注册证编号/备案凭证编号", "国械注准20240001" },
                 { "生产标识是否包含批号", "是" }, { "生产标识是否包含序列号", serial }, { "生产标识是否包含生产日期", "是" }, { "生产标识是否包含失效日期", "是" } };
             return DiHeader.Select(h => v.ContainsKey(h) ? v[h] : null).ToArray();
         }
@@ -48,9 +48,9 @@ namespace ERP.Tests
         string Workbook(string file, string nameA, bool clinical)
         {
             var wb = new XSSFWorkbook();
-            Sheet(wb, "产品标识信息", DiHeader, Product("K0001", A, nameA, "是"), Product("K0002", B, "医用棉签", "否"));
+            Sheet(wb, "产品标识信息", DiHeader, Product("K0001", A, nameA, "是", "5"), Product("K0002", B, "医用棉签", "否", null));
             Sheet(wb, "包装标识信息", new[] { "主键编号", "包装产品标识", "包装内含小一级包装产品标识", "本级包装内包含小一级相同产品标识的包装数量", "产品包装级别" },
-                new[] { "K0001", Pack, A, "10", "中包装" });
+                new[] { "K0001", Pack, A, "10", "中包装" }, new[] { "K0001", Case, Pack, "5", "箱" });
             Sheet(wb, "存储或操作信息", new[] { "存储或操作条件", "最小值", "最大值", "存储或操作单位" }, new[] { "温度", "2", "30", "℃" });
             if (clinical) Sheet(wb, "临床尺寸信息", new[] { "临床使用尺寸类型", "尺寸值", "尺寸单位" }, new[] { "长度", "5", "mm" });
             string path = Path.Combine(dir, file);
@@ -71,8 +71,8 @@ namespace ERP.Tests
 
         static string Rows()
         {
-            return string.Join(";", Db.Table("SELECT CONCAT_WS(',', ZXXSDYCPBS, CPMCTYMC, CPLX, HCHZSB, SCBSSFBHXLH) FROM udi_download_di ORDER BY ZXXSDYCPBS")
-                .Rows.Cast<System.Data.DataRow>().Select(r => r[0])) + "|" + Db.Value("SELECT GROUP_CONCAT(CONCAT_WS(',', di, BZCPBS, BZNHXYJCPBSSL, CPBZJB)) FROM udi_download_di_devicepackage")
+            return string.Join(";", Db.Table("SELECT CONCAT_WS(',', ZXXSDYCPBS, CPMCTYMC, CPLX, HCHZSB, SCBSSFBHXLH, BSZT, SYQSFXYJXMJ, ZDCFSYCS) FROM udi_download_di ORDER BY ZXXSDYCPBS")
+                .Rows.Cast<System.Data.DataRow>().Select(r => r[0])) + "|" + Db.Value("SELECT GROUP_CONCAT(CONCAT_WS(',', di, BZCPBS, BZNHXYJCPBSSL, CPBZJB) ORDER BY BZCPBS) FROM udi_download_di_devicepackage")
                 + "|" + Db.Scalar("SELECT COUNT(*) FROM udi_download_di_devicestorage") + "|" + Db.Scalar("SELECT COUNT(*) FROM udi_download_di_deviceclinical");
         }
 
@@ -114,7 +114,7 @@ namespace ERP.Tests
                 Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "质检报告");
                 Ui.FileDialog(good);
                 Ui.Click(page, "btnImport_Click");
-                string imported = $"{A},{Name},1,0,1;{B},医用棉签,1,0,0|{A},{Pack},10,中包装|1|1";
+                string imported = $"{A},{Name},1,0,1,1,1,5;{B},医用棉签,1,0,0,1,1|{A},{Pack},10,中包装,{A},{Case},5,箱|1|1";
                 Assert.Equal(imported, Rows());
 
                 Ui.FileDialog(bad);
@@ -146,6 +146,10 @@ namespace ERP.Tests
                     Assert.Equal(Name, Text(f, "C9"));
                     Assert.True(Ui.Field<Control>(f, "pnlOutbox").Visible);
                     Assert.Equal(new[] { "中包装", "DI：" + A, "数量：10" }, new[] { "C22", "C23", "C24" }.Select(c => Text(f, c)));
+
+                    Scan(f, "01" + A + "1124011517270114210009");
+                    Assert.Equal("0009", Text(f, "C8"));
+                    Assert.False(Ui.Field<Control>(f, "pnlOutbox").Visible);
 
                     Scan(f, "0106999999999999112401151727011410Z1");
                     Assert.True(Ui.Said("ErrorTip:UDI码无数据库记录！"));
