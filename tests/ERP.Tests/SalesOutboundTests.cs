@@ -86,6 +86,10 @@ namespace ERP.Tests
 
                 Ui.Click(page, "uiSymbolButton7_Click");
                 Assert.Equal(4, State());
+                Ui.Click(page, "uiSymbolButton5_Click");
+                Assert.True(Ui.Said("WarningTip:已在审批流程中"));
+                Assert.Equal(4, State());
+                Assert.Equal(5, Shipped());
                 Ui.Click(page, "uiSymbolButton4_Click");
                 Assert.Equal(2, State());
                 Assert.Equal(5, Shipped());
