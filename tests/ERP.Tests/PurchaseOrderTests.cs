@@ -134,11 +134,12 @@ namespace ERP.Tests
         private static string[] Line(string code, string product) { return new[] { code, "CYTARIA", "华康医疗器械有限公司", "2024-08-20", "13", "备注", product, "10", "2.5", "25" }; }
 
         /// <summary>The import makes one approved order per source code; the same source code again is
-        /// refused, and an unknown product stops the import with its message and stores nothing.</summary>
+        /// refused, and an unknown product stops the import with its message and stores nothing, not even
+        /// the file's orders before it.</summary>
         [Fact]
         public void ImportRefusesRepeatedCodeAndUnknownProduct()
         {
-            string good = Workbook(Line("PO001", "WL0001")), bad = Workbook(Line("PO002", "WL9999"));
+            string good = Workbook(Line("PO001", "WL0001")), bad = Workbook(Line("PO002", "WL0001"), Line("PO003", "WL9999"));
             Ui.Run(() =>
             {
                 Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "采购单");
