@@ -99,7 +99,9 @@ namespace ERP.Tests
         }
 
         /// <summary>The chain's rules: only the holder of the active step may approve; a withdrawn
-        /// product returns to 未审批 with its chain gone; one not started can't be withdrawn.</summary>
+        /// product returns to 未审批 with its chain gone; one not started can't be withdrawn; a user who
+        /// holds a finished step and the active one approves the active one, also where the product has
+        /// no registration rows.</summary>
         [Fact]
         public void ChainBelongsToActiveStepAndWithdrawResets()
         {
@@ -107,9 +109,14 @@ namespace ERP.Tests
             Db.Exec("INSERT INTO hy_sycp_jb (HY_SYCP_JB_Code, HY_SYCP_JB_DI, HY_SYCP_JB_Name, HY_SYCP_JB_SPZT) VALUES (@p0, '069', '棉签', 0)", code);
             Db.Exec("INSERT INTO hy_sycp_yx (HY_SYCP_YX_CP_Code) VALUES (@p0)", code);
             Db.Exec("INSERT INTO hy_sycp_sy (HY_SYCP_SY_SYCP_Code, HY_SYCP_SY_User_Id, HY_SYCP_SY_User_Dept_Id) VALUES (@p0, 1, 1)", code);
+            const string twice = "SYCP2024082000010";
+            Db.Exec("INSERT INTO hy_sycp_jb (HY_SYCP_JB_Code, HY_SYCP_JB_DI, HY_SYCP_JB_Name, HY_SYCP_JB_SPZT) VALUES (@p0, '070', '纱布', 1)", twice);
+            Db.Exec("INSERT INTO hy_sycp_spl (HY_SYCP_SPL_SYCP_JB_Code, HY_SYCP_SPL_Seq, HY_SYCP_SPL_User_Id, HY_SYCP_SPL_Stus) VALUES (@p0, 1, @p1, 2), (@p0, 2, @p1, 1)", twice, Db.AdminId);
             Ui.Run(() =>
             {
                 Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "首营产品审批");
+                Approve(page, twice);
+                Assert.Equal("审批完成", Status(page, twice));
                 Select(page, code);
                 Ui.Click(page, "uiSymbolButton4_Click");
                 Assert.True(Ui.Said("WarningTip:未开始审批不可撤回"));
