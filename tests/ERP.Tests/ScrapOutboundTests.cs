@@ -114,7 +114,8 @@ namespace ERP.Tests
         }
 
         /// <summary>The last approval step takes the goods out of the scrap store (records −1); a 反审 approved
-        /// to its end puts them back (records +1) and leaves the note open again; resubmitted, it runs one new chain.</summary>
+        /// to its end puts them back (records +1) and leaves the note open again (it can't be submitted meanwhile);
+        /// resubmitted, it runs one new chain.</summary>
         [Fact]
         public void ApprovalTakesGoodsOutAndReversalPutsThemBack()
         {
@@ -132,6 +133,10 @@ namespace ERP.Tests
                 Select(page);
                 Ui.Click(page, "uiSymbolButton8_Click");
                 Assert.Equal(4, State());
+                Select(page);
+                Ui.Click(page, "uiSymbolButton5_Click");
+                Assert.True(Ui.Said("WarningTip:已在审批流程中"));
+                Assert.Equal(2, Db.Scalar("SELECT COUNT(*) FROM hy_ck_bfckd_spl"));
                 ApproveBoth();
                 Assert.Equal(0, State());
                 Assert.Equal("2,3", Store());
