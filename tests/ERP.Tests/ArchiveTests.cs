@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>Issue 13 (J12, J14, J15, J23): the archives of contracts, return-acceptance and
+    /// <summary>The archives of contracts, return-acceptance and
     /// recall records, and the attachments, from Main.</summary>
     public class ArchiveTests
     {
@@ -91,7 +91,7 @@ namespace ERP.Tests
             return shown;
         }
 
-        /// <summary>J14: a return-acceptance record for a transport record (3050 series).</summary>
+        /// <summary>A return-acceptance record for a transport record (3050 series).</summary>
         [Fact]
         public void ReturnAcceptanceRecordIsArchived()
         {
@@ -102,7 +102,7 @@ namespace ERP.Tests
             Assert.EndsWith("th.pdf", shown);
         }
 
-        /// <summary>J15: a recall record for a sales order (3070 series).</summary>
+        /// <summary>A recall record for a sales order (3070 series).</summary>
         [Fact]
         public void RecallRecordIsArchived()
         {
@@ -113,7 +113,7 @@ namespace ERP.Tests
             Assert.EndsWith("zh.pdf", shown);
         }
 
-        /// <summary>J23: a product's attachments (附件管理 on 首营产品审批): upload, download gives the
+        /// <summary>A product's attachments (附件管理 on 首营产品审批): upload, download gives the
         /// same bytes, delete removes the row.</summary>
         [Fact]
         public void AttachmentIsUploadedDownloadedAndDeleted()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J09: first-operation products (首营产品审批) from Main.</summary>
+    /// <summary>First-operation products (首营产品审批) from Main.</summary>
     public class FirstProductTests
     {
         public FirstProductTests() { Db.Reset(); Ui.Reset(); }

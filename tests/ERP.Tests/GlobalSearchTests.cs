@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J18 global search (全局查询) and J19 the exchange (销售退货单(合格品)) it opens.</summary>
+    /// <summary>Global search (全局查询) and the exchange (销售退货单(合格品)) it opens.</summary>
     public class GlobalSearchTests
     {
         const string Ks = "SYKS2024081900001", Cp = "SYCP2024081900001";
@@ -52,7 +52,7 @@ namespace ERP.Tests
             return Application.OpenForms.Cast<Form>().Last();
         }
 
-        /// <summary>J18: an order and the documents that follow from it fill their tabs (another order's
+        /// <summary>An order and the documents that follow from it fill their tabs (another order's
         /// do not); each row opens its edit form, or its approval form in states 1/2/4; saving and
         /// approving work though the page subscribes no Refresh. A code matching nothing empties the tabs.</summary>
         [Fact]
@@ -105,7 +105,7 @@ namespace ERP.Tests
             Assert.Equal(1L, Db.Scalar("SELECT HY_CG_SHD_SPL_Stus FROM hy_cg_shd_spl WHERE HY_CG_SHD_SPL_Seq=2"));
         }
 
-        /// <summary>J19: 换货 on a line of the edit form shows its UDIs; confirming the exchange writes its quantity back to the sales-order line; the
+        /// <summary>换货 on a line of the edit form shows its UDIs; confirming the exchange writes its quantity back to the sales-order line; the
         /// last approval (opened from the 销售退货单(合格品) tab) books each exchanged UDI into stock: an
         /// existing hy_ck_store row grows, a new UDI gets a row, each gets a movement record.</summary>
         [Fact]

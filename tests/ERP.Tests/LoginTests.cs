@@ -9,7 +9,7 @@ namespace ERP.Tests
     {
         public LoginTests() { Db.Reset(); Ui.Reset(); }
 
-        /// <summary>J01: a wrong password is refused; the right one goes on to the licence check,
+        /// <summary>A wrong password is refused; the right one goes on to the licence check,
         /// which (its machine code read through kernel32, absent here) lets no one in.</summary>
         [Fact]
         public void LoginRefusesWrongPasswordAndStopsAtLicenceCheck()
@@ -30,7 +30,7 @@ namespace ERP.Tests
             });
         }
 
-        /// <summary>J02: a registration code that does not match is refused and no key is made.</summary>
+        /// <summary>A registration code that does not match is refused and no key is made.</summary>
         [Fact]
         public void RegistrationRefusesForeignCode()
         {

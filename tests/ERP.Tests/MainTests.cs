@@ -14,7 +14,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>Issue 5: Login's start-up upgrade and settings, Main's menu, the numbering and amount utilities.</summary>
+    /// <summary>Login's start-up upgrade and settings, Main's menu, the numbering and amount utilities.</summary>
     public class MainTests : IDisposable
     {
         public MainTests() { Db.Reset(); Ui.Reset(); }
@@ -38,7 +38,7 @@ namespace ERP.Tests
             Ui.Run(() => login.Dispose());
         }
 
-        /// <summary>J05: on the base schema the first start writes the four-digit menu, the new tables and
+        /// <summary>On the base schema the first start writes the four-digit menu, the new tables and
         /// columns and one hy_update row per version; a second start changes nothing.</summary>
         [Fact]
         public void UpgradeAppliesOnceOnBaseSchema()
@@ -58,7 +58,7 @@ namespace ERP.Tests
             Assert.Equal(once, State());
         }
 
-        /// <summary>J06: Main lists only the held entries that have a screen, under their parents, opens
+        /// <summary>Main lists only the held entries that have a screen, under their parents, opens
         /// each page, and the tools 全局查询 and 质检报告.</summary>
         [Fact]
         public void MainListsHeldEntriesAndOpensTheirPages()
@@ -106,7 +106,7 @@ namespace ERP.Tests
             Assert.Equal("壹亿零壹万零叁拾元零柒分", RMBUtility.Convert(100010030.07m));
         }
 
-        // ---- J03/J04: OpenExeConfiguration writes the test assembly's .config (AppDomain ConfigurationFile, checked under xunit/Mono);
+        // ---- OpenExeConfiguration writes the test assembly's .config (AppDomain ConfigurationFile, checked under xunit/Mono);
         // Mono's RefreshSection does not reload ConfigurationManager.AppSettings, so the file is asserted. Both files are restored. ----
         private static readonly string ConfigFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
         private static readonly string DatabaseStr = AppDomain.CurrentDomain.BaseDirectory + "databasestr.txt";
@@ -123,7 +123,7 @@ namespace ERP.Tests
             return XDocument.Load(ConfigFile).Descendants("add").First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
         }
 
-        /// <summary>J03: 配置连接 with a wrong password fails and saves nothing; good values are saved in the
+        /// <summary>配置连接 with a wrong password fails and saves nothing; good values are saved in the
         /// config and in databasestr.txt, which the next start reads.</summary>
         [Fact]
         public void ConnectionSavedOnlyWhenDatabaseAnswers()
@@ -157,7 +157,7 @@ namespace ERP.Tests
             });
         }
 
-        /// <summary>J04: 配置更新 and 配置打印 save the update address and the company name.</summary>
+        /// <summary>配置更新 and 配置打印 save the update address and the company name.</summary>
         [Fact]
         public void UpdateAddressAndCompanyNameSaved()
         {

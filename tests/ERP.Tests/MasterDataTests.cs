@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>Issue 12: 员工管理 (J07), 医疗器械分类管理 (J08) and 预警设置 (J10), from Main.</summary>
+    /// <summary>员工管理, 医疗器械分类管理 and 预警设置, from Main.</summary>
     public class MasterDataTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "t5-" + Guid.NewGuid().ToString("N"));
@@ -24,7 +24,7 @@ namespace ERP.Tests
             using (var stream = File.OpenRead(path)) return WorkbookFactory.Create(stream).GetSheetAt(0);
         }
 
-        /// <summary>J07: 新增 through UserInfoForm refuses a nameless user, then saves one shown with its
+        /// <summary>新增 through UserInfoForm refuses a nameless user, then saves one shown with its
         /// department; export writes the grid's rows; delete removes the user.</summary>
         [Fact]
         public void UserAddedShownExportedAndDeleted()
@@ -64,7 +64,7 @@ namespace ERP.Tests
             });
         }
 
-        /// <summary>J08: the template is written; a file that is not a workbook throws out of 导入 (as written)
+        /// <summary>The template is written; a file that is not a workbook throws out of 导入 (as written)
         /// and changes nothing; a workbook with the key column inserts one row and updates the other;
         /// export writes the grid as loaded.</summary>
         [Fact]
@@ -115,7 +115,7 @@ namespace ERP.Tests
             Assert.Equal("刀片", Db.Value("SELECT HY_Medical_Class_Item_Content FROM HY_Medical_Class WHERE HY_Medical_Class_Code='02'"));
         }
 
-        /// <summary>J10: 预警设置 refuses a zero expiry period, then saves the five thresholds in the config.</summary>
+        /// <summary>预警设置 refuses a zero expiry period, then saves the five thresholds in the config.</summary>
         [Fact]
         public void WarningThresholdsSaved()
         {

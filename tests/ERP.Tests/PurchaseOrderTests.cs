@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J11: purchase orders (采购单) from Main.</summary>
+    /// <summary>Purchase orders (采购单) from Main.</summary>
     public class PurchaseOrderTests
     {
         public PurchaseOrderTests() { Db.Reset(); Ui.Reset(); }

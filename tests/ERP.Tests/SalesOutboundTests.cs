@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J13 销售复核出库单 (XS_CKDApplyPage) against an approved sales order.</summary>
+    /// <summary>销售复核出库单 (XS_CKDApplyPage) against an approved sales order.</summary>
     public class SalesOutboundTests
     {
         const string Xsd = "XSD2024081900001", Product = "SYCP2024081900001", Di = "06901234567892";
@@ -60,7 +60,7 @@ namespace ERP.Tests
             Ui.Click(info, "uiSymbolButton_Apply_Click");
         }
 
-        /// <summary>J13: generate → details → submit (302, shipped quantity onto the sales order) → both steps
+        /// <summary>Generate → details → submit (302, shipped quantity onto the sales order) → both steps
         /// approve (stock leaves) → 反审 and its withdrawal; print, preview, export and batch export the note.</summary>
         [Fact]
         public void GenerateSubmitApproveAndOutputs()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J17 报废出库单 (CK_BFCKDApplyPage) against goods in the scrap store from an approved stock scrap note.</summary>
+    /// <summary>报废出库单 (CK_BFCKDApplyPage) against goods in the scrap store from an approved stock scrap note.</summary>
     public class ScrapOutboundTests
     {
         const string Product = "SYCP2024081900001", Di = "06901234567892";
@@ -60,7 +60,7 @@ namespace ERP.Tests
             }
         }
 
-        /// <summary>J17: new note from the scrap store, edit a line's quantity (more than the store holds is refused),
+        /// <summary>New note from the scrap store, edit a line's quantity (more than the store holds is refused),
         /// submit, view the chain, print and preview, withdraw, delete.</summary>
         [Fact]
         public void NewEditSubmitWithdrawAndDelete()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J16 库存查询 (CK_StoreQueryPage) against stock inserted into both stores.</summary>
+    /// <summary>库存查询 (CK_StoreQueryPage) against stock inserted into both stores.</summary>
     public class StoreQueryTests
     {
         const string Product = "SYCP2024081900001", Di = "06901234567892";
@@ -28,7 +28,7 @@ namespace ERP.Tests
         static object[][] Rows(DataGridView grid) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value).ToArray()).ToArray();
 
-        /// <summary>J16: totals per approved product, with and without a product; both dialogs for the row;
+        /// <summary>Totals per approved product, with and without a product; both dialogs for the row;
         /// export; a query with no store chosen is refused.</summary>
         [Fact]
         public void QueryShowsTotalsRecordsAndCurrentStock()

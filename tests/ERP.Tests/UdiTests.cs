@@ -16,7 +16,7 @@ using Xunit;
 
 namespace ERP.Tests
 {
-    /// <summary>J20 single scan, J21 batch scan and report, J22 DI import — Main → 质检报告 (UDI_REPORT).</summary>
+    /// <summary>Single scan, batch scan and report, DI import — Main → 质检报告 (UDI_REPORT).</summary>
     public class UdiTests : IDisposable
     {
         const string A = "06901234567892", B = "06901234567908", Pack = "16901234567899", Case = "26901234567896", Name = "一次性使用无菌注射器";
@@ -103,7 +103,7 @@ namespace ERP.Tests
 
         static string Text(Form form, string field) { return Ui.Field<Control>(form, field).Text; }
 
-        /// <summary>J22: the four sheets replace the DI rows; a workbook without 临床尺寸信息 rolls all back.</summary>
+        /// <summary>The four sheets replace the DI rows; a workbook without 临床尺寸信息 rolls all back.</summary>
         [Fact]
         public void ImportReplacesDiRowsAndRollsBackOnMissingSheet()
         {
@@ -124,7 +124,7 @@ namespace ERP.Tests
             });
         }
 
-        /// <summary>J20: a code through the pty is split into its AIs with the product; a package code
+        /// <summary>A code through the pty is split into its AIs with the product; a package code
         /// shows its level; an unknown DI and a non-GS1 code give their warnings.</summary>
         [Fact]
         public void SingleScanShowsProductOrWarnings()
@@ -164,7 +164,7 @@ namespace ERP.Tests
             });
         }
 
-        /// <summary>J21: a repeat and a code of another batch are refused; the report has the summary
+        /// <summary>A repeat and a code of another batch are refused; the report has the summary
         /// table and, per accepted code, a page break and that code's table.</summary>
         [Fact]
         public void BatchScanRefusesRepeatAndOtherBatchAndReportsOnePagePerCode()
