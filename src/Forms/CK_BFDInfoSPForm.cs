@@ -31,7 +31,7 @@ namespace ERP.Forms
         public CK_BFDInfoSPForm(CK_BFD_DTModel model)
         {
             this.InitializeComponent();
-            this.xk_BFD_DTModel = model;
+            this.ck_BFD_DTModel = model;
             this.viewBFD_GridDataViewList = new List<ViewBFD_GridDataView>();
             base.WindowState = FormWindowState.Maximized;
             base.Load += new EventHandler(this.CK_BFDInfoSPForm_Load);
@@ -54,44 +54,44 @@ namespace ERP.Forms
             });
             // An Id above 0 means a saved order. It is reloaded by its code so the screen shows
             // the stored values rather than the ones passed in.
-            if (this.xk_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
+            if (this.ck_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
             {
-                this.xk_BFD_DTModel = sqlSugarClient.Queryable<CK_BFD_DTModel>().Where((CK_BFD_DTModel it) => it.HY_CK_BFD_DT_Code == this.xk_BFD_DTModel.HY_CK_BFD_DT_Code).First<CK_BFD_DTModel>();
-                userModel = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == this.xk_BFD_DTModel.HY_CK_BFD_DT_User_Id).First<UserModel>();
+                this.ck_BFD_DTModel = sqlSugarClient.Queryable<CK_BFD_DTModel>().Where((CK_BFD_DTModel it) => it.HY_CK_BFD_DT_Code == this.ck_BFD_DTModel.HY_CK_BFD_DT_Code).First<CK_BFD_DTModel>();
+                userModel = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id).First<UserModel>();
                 departmentModel = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == userModel.HY_User_Dept_Id).First<DepartmentModel>();
             }
             else
             {
                 // An unsaved order is attributed to the logged-in user and that user's department.
-                this.xk_BFD_DTModel = new CK_BFD_DTModel();
+                this.ck_BFD_DTModel = new CK_BFD_DTModel();
                 userModel = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == Main.HY_User_Id).First<UserModel>();
                 departmentModel = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == userModel.HY_User_Dept_Id).First<DepartmentModel>();
-                this.xk_BFD_DTModel.HY_CK_BFD_DT_User_Id = new int?(userModel.HY_User_Id);
-                this.xk_BFD_DTModel.HY_CK_BFD_DT_Dept_Id = new int?(userModel.HY_User_Dept_Id);
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id = new int?(userModel.HY_User_Id);
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id = new int?(userModel.HY_User_Dept_Id);
             }
-            List<DepartmentModel> list = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == this.xk_BFD_DTModel.HY_CK_BFD_DT_Dept_Id).ToList<DepartmentModel>();
+            List<DepartmentModel> list = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id).ToList<DepartmentModel>();
             if (list.Count > 0)
             {
-                this.uiTextBox_HY_CK_BFD_DT_Dept_Id.Text = list.Find((DepartmentModel it) => it.HY_Dept_Id == this.xk_BFD_DTModel.HY_CK_BFD_DT_Dept_Id).HY_Dept_Name.ToString();
+                this.uiTextBox_HY_CK_BFD_DT_Dept_Id.Text = list.Find((DepartmentModel it) => it.HY_Dept_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id).HY_Dept_Name.ToString();
             }
-            List<UserModel> list2 = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == this.xk_BFD_DTModel.HY_CK_BFD_DT_User_Id).ToList<UserModel>();
+            List<UserModel> list2 = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id).ToList<UserModel>();
             if (list2.Count > 0)
             {
-                this.uiTextBox_HY_CK_BFD_DT_User_Id.Text = list2.Find((UserModel it) => it.HY_User_Id == this.xk_BFD_DTModel.HY_CK_BFD_DT_User_Id).HY_User_Name.ToString();
+                this.uiTextBox_HY_CK_BFD_DT_User_Id.Text = list2.Find((UserModel it) => it.HY_User_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id).HY_User_Name.ToString();
             }
             // A missing date defaults to today, with the time part dropped.
-            if (!this.xk_BFD_DTModel.HY_CK_BFD_DT_Date.HasValue)
+            if (!this.ck_BFD_DTModel.HY_CK_BFD_DT_Date.HasValue)
             {
-                this.xk_BFD_DTModel.HY_CK_BFD_DT_Date = new DateTime?(DateTime.Now.Date);
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_Date = new DateTime?(DateTime.Now.Date);
             }
             this.uiTextBox_HY_CK_BFD_DT_Code.Enabled = false;
             this.uiDatePicker_HY_CK_BFD_DT_Date.Enabled = false;
             this.uiTextBox_HY_CK_BFD_DT_User_Id.Enabled = false;
             this.uiTextBox_HY_CK_BFD_DT_Dept_Id.Enabled = false;
             this.uiTextBox_HY_CK_BFD_DT_ZY.Enabled = false;
-            this.uiTextBox_HY_CK_BFD_DT_Code.DataBindings.Add("Text", this.xk_BFD_DTModel, "HY_CK_BFD_DT_Code");
-            this.uiDatePicker_HY_CK_BFD_DT_Date.DataBindings.Add("Text", this.xk_BFD_DTModel, "HY_CK_BFD_DT_Date", true, DataSourceUpdateMode.OnPropertyChanged, null, "yyyy-MM-dd");
-            this.uiTextBox_HY_CK_BFD_DT_ZY.DataBindings.Add("Text", this.xk_BFD_DTModel, "HY_CK_BFD_DT_ZY");
+            this.uiTextBox_HY_CK_BFD_DT_Code.DataBindings.Add("Text", this.ck_BFD_DTModel, "HY_CK_BFD_DT_Code");
+            this.uiDatePicker_HY_CK_BFD_DT_Date.DataBindings.Add("Text", this.ck_BFD_DTModel, "HY_CK_BFD_DT_Date", true, DataSourceUpdateMode.OnPropertyChanged, null, "yyyy-MM-dd");
+            this.uiTextBox_HY_CK_BFD_DT_ZY.DataBindings.Add("Text", this.ck_BFD_DTModel, "HY_CK_BFD_DT_ZY");
             this.uiDataGridView1.AddColumn("产品编码", "HY_CK_BFD_DS_SYCP_Code", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.AddColumn("UDI", "HY_CK_BFD_DS_UDI", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.AddColumn("DI", "HY_CK_BFD_DS_DI", 100, DataGridViewContentAlignment.MiddleCenter, true);
@@ -105,9 +105,9 @@ namespace ERP.Forms
             this.uiDataGridView1.AddColumn("产品型号", "HY_SYCP_JB_XH", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.AddColumn("注册证号", "HY_SYCP_SY_PZWH", 100, DataGridViewContentAlignment.MiddleCenter, true);
             this.uiDataGridView1.Init();
-            if (this.xk_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
+            if (this.ck_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
             {
-                List<CK_BFD_DSModel> list3 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where((CK_BFD_DSModel it) => it.HY_CK_BFD_DS_BFD_DT_Code == this.xk_BFD_DTModel.HY_CK_BFD_DT_Code).ToList<CK_BFD_DSModel>();
+                List<CK_BFD_DSModel> list3 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where((CK_BFD_DSModel it) => it.HY_CK_BFD_DS_BFD_DT_Code == this.ck_BFD_DTModel.HY_CK_BFD_DT_Code).ToList<CK_BFD_DSModel>();
                 if (list3 != null && list3.Count > 0)
                 {
                     this.viewBFD_GridDataViewList = new List<ViewBFD_GridDataView>();
@@ -141,21 +141,21 @@ namespace ERP.Forms
             }
             // The active step is the one with Stus 1. If none exists (the chain is finished or was
             // never started), both buttons stay disabled.
-            CK_BFD_SPLModel cK_BFD_SPLModel = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_BFD_DT_Code == this.xk_BFD_DTModel.HY_CK_BFD_DT_Code && it.HY_CK_BFD_SPL_Stus == 1).First<CK_BFD_SPLModel>();
+            CK_BFD_SPLModel cK_BFD_SPLModel = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_BFD_DT_Code == this.ck_BFD_DTModel.HY_CK_BFD_DT_Code && it.HY_CK_BFD_SPL_Stus == 1).First<CK_BFD_SPLModel>();
             if (cK_BFD_SPLModel != null)
             {
                 long? hy_CK_BFD_SPL_User_Id = cK_BFD_SPLModel.HY_CK_BFD_SPL_User_Id;
                 int hy_User_Id = Main.HY_User_Id;
                 // Both buttons need the current user to hold the active step, and the order must
                 // not already be at status 2.
-                if (hy_CK_BFD_SPL_User_Id.GetValueOrDefault() == hy_User_Id && hy_CK_BFD_SPL_User_Id != null && this.xk_BFD_DTModel.HY_CK_BFD_DT_SPZT.GetValueOrDefault() != 2)
+                if (hy_CK_BFD_SPL_User_Id.GetValueOrDefault() == hy_User_Id && hy_CK_BFD_SPL_User_Id != null && this.ck_BFD_DTModel.HY_CK_BFD_DT_SPZT.GetValueOrDefault() != 2)
                 {
                     this.uiSymbolButton1.Enabled = true;
                     this.uiSymbolButton2.Enabled = true;
                 }
                 // Status 4 marks a pending reversal. Only the caption changes here, and the click
                 // handler chooses the reversal branch from the status itself.
-                if (this.xk_BFD_DTModel.HY_CK_BFD_DT_SPZT.GetValueOrDefault() == 4)
+                if (this.ck_BFD_DTModel.HY_CK_BFD_DT_SPZT.GetValueOrDefault() == 4)
                 {
                     this.uiSymbolButton1.Text = "确认反审";
                 }
@@ -196,9 +196,9 @@ namespace ERP.Forms
                 IsAutoCloseConnection = true
             });
 
-            if (xk_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
+            if (ck_BFD_DTModel.HY_CK_BFD_DT_Id > 0L)
             {
-                List<CK_BFD_SPLModel> source = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where(it => it.HY_CK_BFD_SPL_BFD_DT_Code == xk_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
+                List<CK_BFD_SPLModel> source = sqlSugarClient.Queryable<CK_BFD_SPLModel>().Where(it => it.HY_CK_BFD_SPL_BFD_DT_Code == ck_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
                 if (source != null && source.Count > 0)
                 {
                     // LINQ First throws InvalidOperationException when the current user holds no
@@ -222,20 +222,20 @@ namespace ERP.Forms
                     {
                         // This block runs only for the last step. Before it, every earlier
                         // approval only changes step rows and leaves the order status unchanged.
-                        int? hy_CK_BFD_DT_SPZT = xk_BFD_DTModel.HY_CK_BFD_DT_SPZT;
+                        int? hy_CK_BFD_DT_SPZT = ck_BFD_DTModel.HY_CK_BFD_DT_SPZT;
                         if (hy_CK_BFD_DT_SPZT.GetValueOrDefault() == 1)
                         {
                             // 确认审批
-                            xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(2);
+                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(2);
                             // The order status is saved before any stock row changes, in the same
                             // transaction. A return on a later failed update rolls back this
                             // status, the step rows and the earlier stock changes.
-                            sqlSugarClient.Updateable<CK_BFD_DTModel>(xk_BFD_DTModel).ExecuteCommand();
+                            sqlSugarClient.Updateable<CK_BFD_DTModel>(ck_BFD_DTModel).ExecuteCommand();
 
                             List<CK_STORE_DetailModel> ck_STORE_DetailModelList = new List<CK_STORE_DetailModel>();
                             List<CK_STORE_Detail_BADModel> ck_STORE_Detail_BADModelList = new List<CK_STORE_Detail_BADModel>();
 
-                            List<CK_BFD_DSModel> source2 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where(it => it.HY_CK_BFD_DS_BFD_DT_Code == xk_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
+                            List<CK_BFD_DSModel> source2 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where(it => it.HY_CK_BFD_DS_BFD_DT_Code == ck_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
                             foreach (CK_BFD_DSModel item in source2)
                             {
                                 // Stock is matched by UDI alone, and only the first matching row
@@ -251,7 +251,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -266,7 +266,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -292,7 +292,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -347,7 +347,7 @@ namespace ERP.Forms
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList).ExecuteCommand() <= 0)
                             {
                                 sqlSugarClient.Ado.RollbackTran();
-                                xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                 ShowErrorTip("失败");
                                 return;
                             }
@@ -355,19 +355,19 @@ namespace ERP.Forms
                         // The status is checked again after the approval block. The approval block
                         // sets it to 2, so a single click never runs both the approval and the
                         // reversal.
-                        hy_CK_BFD_DT_SPZT = xk_BFD_DTModel.HY_CK_BFD_DT_SPZT;
+                        hy_CK_BFD_DT_SPZT = ck_BFD_DTModel.HY_CK_BFD_DT_SPZT;
                         // Reversal. Status 4 goes to 0, and each movement made at final approval
                         // is applied in the opposite direction.
                         if (hy_CK_BFD_DT_SPZT.GetValueOrDefault() == 4)
                         {
                             // 确认反审
-                            xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(0);
-                            sqlSugarClient.Updateable<CK_BFD_DTModel>(xk_BFD_DTModel).ExecuteCommand();
+                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(0);
+                            sqlSugarClient.Updateable<CK_BFD_DTModel>(ck_BFD_DTModel).ExecuteCommand();
 
                             List<CK_STORE_DetailModel> ck_STORE_DetailModelList2 = new List<CK_STORE_DetailModel>();
                             List<CK_STORE_Detail_BADModel> ck_STORE_Detail_BADModelList2 = new List<CK_STORE_Detail_BADModel>();
 
-                            List<CK_BFD_DSModel> source2 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where(it => it.HY_CK_BFD_DS_BFD_DT_Code == xk_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
+                            List<CK_BFD_DSModel> source2 = sqlSugarClient.Queryable<CK_BFD_DSModel>().Where(it => it.HY_CK_BFD_DS_BFD_DT_Code == ck_BFD_DTModel.HY_CK_BFD_DT_Code).ToList();
                             foreach (CK_BFD_DSModel item in source2)
                             {
                                 CK_STOREModel cK_STOREModel2 = sqlSugarClient.Queryable<CK_STOREModel>().Where(it => it.HY_CK_STORE_UDI == item.HY_CK_BFD_DS_UDI).First();
@@ -379,7 +379,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel2).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -394,7 +394,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -420,7 +420,7 @@ namespace ERP.Forms
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
                                         sqlSugarClient.Ado.RollbackTran();
-                                        xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                         ShowErrorTip("失败");
                                         return;
                                     }
@@ -466,7 +466,7 @@ namespace ERP.Forms
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList2).ExecuteCommand() <= 0)
                             {
                                 sqlSugarClient.Ado.RollbackTran();
-                                xk_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                                ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
                                 ShowErrorTip("失败");
                                 return;
                             }
@@ -484,7 +484,7 @@ namespace ERP.Forms
             }
         }
 
-        private CK_BFD_DTModel xk_BFD_DTModel { get; set; }
+        private CK_BFD_DTModel ck_BFD_DTModel { get; set; }
 
         private List<ViewBFD_GridDataView> viewBFD_GridDataViewList = null;
 

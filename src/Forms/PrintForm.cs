@@ -671,7 +671,7 @@ namespace ERP.Forms
             });
 
             var syksJBs = sqlSugarClient.Queryable<SYKS_JBModel>().Where(it => it.HY_SYKS_JB_Code == code).ToList();
-            var ssssy = sqlSugarClient.Queryable<SYKS_SYModel>().Where(it => it.HY_SYKS_SY_SYKS_Code == code).ToList();
+            var syks_sy = sqlSugarClient.Queryable<SYKS_SYModel>().Where(it => it.HY_SYKS_SY_SYKS_Code == code).ToList();
             var sqwts = sqlSugarClient.Queryable<SYKS_SY_SQWTModel>().Where(it => it.HY_SYKS_SY_SQWT_SYKS_Code == code).ToList();
 
             report = new FastReport.Report();
@@ -728,14 +728,14 @@ namespace ERP.Forms
 
             // Only the first SY record supplies these dates. Each null date prints as an empty
             // string.
-            report.SetParameterValue("HY_SYKS_SY_FZRQ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_FZRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_FZRQ));            
-            report.SetParameterValue("HY_SYKS_SY_SXRQ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_SXRQ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_SXRQ));
-            report.SetParameterValue("HY_SYKS_SY_ZBKSSJ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_ZBKSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBKSSJ));
-            report.SetParameterValue("HY_SYKS_SY_ZBJSSJ", ssssy.Count == 0 || ssssy[0].HY_SYKS_SY_ZBJSSJ == null ? "" : string.Format("{0:d}", ssssy[0].HY_SYKS_SY_ZBJSSJ));
+            report.SetParameterValue("HY_SYKS_SY_FZRQ", syks_sy.Count == 0 || syks_sy[0].HY_SYKS_SY_FZRQ == null ? "" : string.Format("{0:d}", syks_sy[0].HY_SYKS_SY_FZRQ));            
+            report.SetParameterValue("HY_SYKS_SY_SXRQ", syks_sy.Count == 0 || syks_sy[0].HY_SYKS_SY_SXRQ == null ? "" : string.Format("{0:d}", syks_sy[0].HY_SYKS_SY_SXRQ));
+            report.SetParameterValue("HY_SYKS_SY_ZBKSSJ", syks_sy.Count == 0 || syks_sy[0].HY_SYKS_SY_ZBKSSJ == null ? "" : string.Format("{0:d}", syks_sy[0].HY_SYKS_SY_ZBKSSJ));
+            report.SetParameterValue("HY_SYKS_SY_ZBJSSJ", syks_sy.Count == 0 || syks_sy[0].HY_SYKS_SY_ZBJSSJ == null ? "" : string.Format("{0:d}", syks_sy[0].HY_SYKS_SY_ZBJSSJ));
            
             report.SetParameterValue("HY_Company_Name", ConfigurationManager.AppSettings["CompanyName"].ToString());
             report.RegisterData(syksJBs.ToDataTable(), "Table");
-            report.RegisterData(ssssy.ToDataTable(), "Table1");
+            report.RegisterData(syks_sy.ToDataTable(), "Table1");
             // "Table2" is registered only when there are authorisation rows. With none, the report
             // uses whatever data source of that name the .frx defines.
             if (sqwts != null&& sqwts.Count>0) {

@@ -250,8 +250,8 @@ namespace ERP.Forms
                             List<CK_STORE_DetailModel> list_store_detail = new List<CK_STORE_DetailModel>();
                             // Detail rows are the per-unit UDI records of the order. One stock row
                             // and one movement record are built for each of them.
-                            List<XS_HHD_DS_DetailModel> list_ds_deatil = db.Queryable<XS_HHD_DS_DetailModel>().Where(it => it.HY_XS_HHD_DS_DETAIL_HHD_DT_Code == xs_HHD_DTModel.HY_XS_HHD_DT_Code).ToList();
-                            foreach (var item in list_ds_deatil)
+                            List<XS_HHD_DS_DetailModel> list_ds_detail = db.Queryable<XS_HHD_DS_DetailModel>().Where(it => it.HY_XS_HHD_DS_DETAIL_HHD_DT_Code == xs_HHD_DTModel.HY_XS_HHD_DT_Code).ToList();
+                            foreach (var item in list_ds_detail)
                             {
                                 list_store.Add(new CK_STOREModel
                                 {
@@ -285,7 +285,7 @@ namespace ERP.Forms
                                     HY_CK_STORE_DETAIL_User_Id = Main.HY_User_Id,
                                 });
                                 // Marks the detail as booked. This only takes effect when
-                                // list_ds_deatil is saved at the end.
+                                // list_ds_detail is saved at the end.
                                 item.HY_XS_HHD_DS_DETAIL_Stus = true;
                             }
                             foreach (var item in list_store)
@@ -318,7 +318,7 @@ namespace ERP.Forms
                             }
                             // Both saves must affect at least one row. The short-circuit skips
                             // saving the detail status when the movement save fails.
-                            if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_deatil).ExecuteCommand() <= 0)
+                            if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_detail).ExecuteCommand() <= 0)
                             {
                                 db.Ado.RollbackTran();
                                 xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
@@ -354,8 +354,8 @@ namespace ERP.Forms
                             List<CK_STORE_DetailModel> list_store_detail = new List<CK_STORE_DetailModel>();
                             // Stock goes out for the same detail rows. Movement records carry
                             // INOUT -1, the opposite of the inbound 1.
-                            List<XS_HHD_DS_DetailModel> list_ds_deatil = db.Queryable<XS_HHD_DS_DetailModel>().Where(it => it.HY_XS_HHD_DS_DETAIL_HHD_DT_Code == xs_HHD_DTModel.HY_XS_HHD_DT_Code).ToList();
-                            foreach (XS_HHD_DS_DetailModel item in list_ds_deatil)
+                            List<XS_HHD_DS_DetailModel> list_ds_detail = db.Queryable<XS_HHD_DS_DetailModel>().Where(it => it.HY_XS_HHD_DS_DETAIL_HHD_DT_Code == xs_HHD_DTModel.HY_XS_HHD_DT_Code).ToList();
+                            foreach (XS_HHD_DS_DetailModel item in list_ds_detail)
                             {
                                 //添加出库记录
                                 list_store.Add(new CK_STOREModel
@@ -420,7 +420,7 @@ namespace ERP.Forms
                                 }
                             }
                             // A failure here leaves the earlier header and stock writes in place.
-                            if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_deatil).ExecuteCommand() <= 0)
+                            if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_detail).ExecuteCommand() <= 0)
                             {
                                 ShowSuccessTip("失败");
                                 return;

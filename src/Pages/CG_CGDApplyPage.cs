@@ -138,7 +138,7 @@ namespace ERP.Pages
             // after each command.
             SqlSugarClient Db = new SqlSugarClient(new ConnectionConfig() { ConnectionString = ConfigurationManager.AppSettings["SqlConnectionString"].ToString(), DbType = SqlSugar.DbType.MySql, IsAutoCloseConnection = true, });
             List<UserModel> List_User = Db.Queryable<UserModel>().ToList();
-            List<DepartmentModel> List_Dpet = Db.Queryable<DepartmentModel>().ToList();
+            List<DepartmentModel> List_Dept = Db.Queryable<DepartmentModel>().ToList();
             List<SYKS_JBModel> List_SYKS_JB = Db.Queryable<SYKS_JBModel>().ToList();
             // Sorted by code, descending, before filtering and paging, so page 1 holds the highest
             // codes.
@@ -178,7 +178,7 @@ namespace ERP.Pages
                 // Each order must reference an existing user, department and supplier. Find
                 // returns null otherwise, and reading the name from it throws.
                 viewCG_CGD_DT.HY_CG_CGD_DT_User_Name = List_User.Find(it => it.HY_User_Id == viewCG_CGD_DT.HY_CG_CGD_DT_User_Id)?.HY_User_Name;
-                viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Name = List_Dpet.Find(it => it.HY_Dept_Id == viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Id)?.HY_Dept_Name;
+                viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Name = List_Dept.Find(it => it.HY_Dept_Id == viewCG_CGD_DT.HY_CG_CGD_DT_Dept_Id)?.HY_Dept_Name;
                 viewCG_CGD_DT.HY_CG_CGD_DT_GYS_Name = List_SYKS_JB.Find(it => it.HY_SYKS_JB_Code == viewCG_CGD_DT.HY_CG_CGD_DT_GYS)?.HY_SYKS_JB_Name;
                 global_list.Add(viewCG_CGD_DT);
             }
