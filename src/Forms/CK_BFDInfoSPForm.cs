@@ -66,8 +66,8 @@ namespace ERP.Forms
                 this.ck_BFD_DTModel = new CK_BFD_DTModel();
                 userModel = sqlSugarClient.Queryable<UserModel>().Where((UserModel it) => it.HY_User_Id == Main.HY_User_Id).First<UserModel>();
                 departmentModel = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == userModel.HY_User_Dept_Id).First<DepartmentModel>();
-                this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id = new int?(userModel.HY_User_Id);
-                this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id = new int?(userModel.HY_User_Dept_Id);
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_User_Id = userModel.HY_User_Id;
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id = userModel.HY_User_Dept_Id;
             }
             List<DepartmentModel> list = sqlSugarClient.Queryable<DepartmentModel>().Where((DepartmentModel it) => it.HY_Dept_Id == this.ck_BFD_DTModel.HY_CK_BFD_DT_Dept_Id).ToList<DepartmentModel>();
             if (list.Count > 0)
@@ -82,7 +82,7 @@ namespace ERP.Forms
             // A missing date defaults to today, with the time part dropped.
             if (!this.ck_BFD_DTModel.HY_CK_BFD_DT_Date.HasValue)
             {
-                this.ck_BFD_DTModel.HY_CK_BFD_DT_Date = new DateTime?(DateTime.Now.Date);
+                this.ck_BFD_DTModel.HY_CK_BFD_DT_Date = DateTime.Now.Date;
             }
             this.uiTextBox_HY_CK_BFD_DT_Code.Enabled = false;
             this.uiDatePicker_HY_CK_BFD_DT_Date.Enabled = false;
@@ -206,7 +206,7 @@ namespace ERP.Forms
                     // the active step, so that user must always have one.
                     CK_BFD_SPLModel cK_BFD_SPLModel = source.First((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_User_Id == Main.HY_User_Id && it.HY_CK_BFD_SPL_Stus == 1);
                     sqlSugarClient.Ado.BeginTran();
-                    cK_BFD_SPLModel.HY_CK_BFD_SPL_Stus = new int?(2);
+                    cK_BFD_SPLModel.HY_CK_BFD_SPL_Stus = 2;
                     sqlSugarClient.Updateable<CK_BFD_SPLModel>(cK_BFD_SPLModel).ExecuteCommand();
 
                     // Steps are chained by HY_CK_BFD_SPL_Seq. Only the step whose Seq is exactly
@@ -215,7 +215,7 @@ namespace ERP.Forms
                     CK_BFD_SPLModel cK_BFD_SPLModel2 = source.Find((CK_BFD_SPLModel it) => it.HY_CK_BFD_SPL_Seq == cK_BFD_SPLModel.HY_CK_BFD_SPL_Seq + 1L);
                     if (cK_BFD_SPLModel2 != null)
                     {
-                        cK_BFD_SPLModel2.HY_CK_BFD_SPL_Stus = new int?(1);
+                        cK_BFD_SPLModel2.HY_CK_BFD_SPL_Stus = 1;
                         sqlSugarClient.Updateable<CK_BFD_SPLModel>(cK_BFD_SPLModel2).ExecuteCommand();
                     }
                     else
@@ -226,7 +226,7 @@ namespace ERP.Forms
                         if (hy_CK_BFD_DT_SPZT.GetValueOrDefault() == 1)
                         {
                             // 确认审批
-                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(2);
+                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = 2;
                             // The order status is saved before any stock row changes, in the same
                             // transaction. A return on a later failed update rolls back this
                             // status, the step rows and the earlier stock changes.
@@ -361,7 +361,7 @@ namespace ERP.Forms
                         if (hy_CK_BFD_DT_SPZT.GetValueOrDefault() == 4)
                         {
                             // 确认反审
-                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = new int?(0);
+                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = 0;
                             sqlSugarClient.Updateable<CK_BFD_DTModel>(ck_BFD_DTModel).ExecuteCommand();
 
                             List<CK_STORE_DetailModel> ck_STORE_DetailModelList2 = new List<CK_STORE_DetailModel>();

@@ -60,7 +60,7 @@ namespace ERP.Forms
                 if (FileUtility.UploadFile(dialog.FileName, new FileModel
                 {
                     HY_FILE_Code = this.code,
-                    HY_FILE_Datetime = new DateTime?(DateTime.Now),
+                    HY_FILE_Datetime = DateTime.Now,
                     HY_FILE_Name = dialog.SafeFileName
                 }))
                 {
