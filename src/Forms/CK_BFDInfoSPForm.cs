@@ -223,6 +223,13 @@ namespace ERP.Forms
                         // This block runs only for the last step. Before it, every earlier
                         // approval only changes step rows and leaves the order status unchanged.
                         int? hy_CK_BFD_DT_SPZT = ck_BFD_DTModel.HY_CK_BFD_DT_SPZT;
+                        // A failed write rolls the whole approval back and restores the order's status.
+                        void Fail()
+                        {
+                            sqlSugarClient.Ado.RollbackTran();
+                            ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
+                            ShowErrorTip("失败");
+                        }
                         if (hy_CK_BFD_DT_SPZT.GetValueOrDefault() == 1)
                         {
                             // 确认审批
@@ -250,9 +257,7 @@ namespace ERP.Forms
                                     cK_STOREModel.HY_CK_STORE_Count = cK_STOREModel.HY_CK_STORE_Count - item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -265,9 +270,7 @@ namespace ERP.Forms
                                     cK_STORE_BADModel.HY_CK_STORE_BAD_Count = cK_STORE_BADModel.HY_CK_STORE_BAD_Count + item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -291,9 +294,7 @@ namespace ERP.Forms
                                     };
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -346,9 +347,7 @@ namespace ERP.Forms
                             if (sqlSugarClient.Storageable<CK_STORE_DetailModel>(ck_STORE_DetailModelList).ExecuteCommand() <= 0
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList).ExecuteCommand() <= 0)
                             {
-                                sqlSugarClient.Ado.RollbackTran();
-                                ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                ShowErrorTip("失败");
+                                Fail();
                                 return;
                             }
                         }
@@ -378,9 +377,7 @@ namespace ERP.Forms
                                     cK_STOREModel2.HY_CK_STORE_Count = cK_STOREModel2.HY_CK_STORE_Count + item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STOREModel>(cK_STOREModel2).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -393,9 +390,7 @@ namespace ERP.Forms
                                     cK_STORE_BADModel2.HY_CK_STORE_BAD_Count = cK_STORE_BADModel2.HY_CK_STORE_BAD_Count - item.HY_CK_BFD_DS_Count;
                                     if (sqlSugarClient.Updateable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -419,9 +414,7 @@ namespace ERP.Forms
                                     };
                                     if (sqlSugarClient.Storageable<CK_STORE_BADModel>(cK_STORE_BADModel2).ExecuteCommand() <= 0)
                                     {
-                                        sqlSugarClient.Ado.RollbackTran();
-                                        ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                        ShowErrorTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -465,9 +458,7 @@ namespace ERP.Forms
                             if (sqlSugarClient.Storageable<CK_STORE_DetailModel>(ck_STORE_DetailModelList2).ExecuteCommand() <= 0
                                 || sqlSugarClient.Storageable<CK_STORE_Detail_BADModel>(ck_STORE_Detail_BADModelList2).ExecuteCommand() <= 0)
                             {
-                                sqlSugarClient.Ado.RollbackTran();
-                                ck_BFD_DTModel.HY_CK_BFD_DT_SPZT = hy_CK_BFD_DT_SPZT;
-                                ShowErrorTip("失败");
+                                Fail();
                                 return;
                             }
                         }

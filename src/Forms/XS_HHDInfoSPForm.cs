@@ -242,6 +242,13 @@ namespace ERP.Forms
                         // any stock change, in the same transaction as the stock writes.
                         if (xs_HHD_DTModel.HY_XS_HHD_DT_SPZT == 1)
                         {
+                            // A failed write rolls the whole approval back and restores the order's status.
+                            void Fail()
+                            {
+                                db.Ado.RollbackTran();
+                                xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
+                                ShowSuccessTip("失败");
+                            }
                             db.Ado.BeginTran();
                             xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 2;
                             db.Updateable<XS_HHD_DTModel>(xs_HHD_DTModel).ExecuteCommand();
@@ -299,9 +306,7 @@ namespace ERP.Forms
                                     ss.HY_CK_STORE_Count = ss.HY_CK_STORE_Count + item.HY_CK_STORE_Count;
                                     if (db.Updateable<CK_STOREModel>(ss).ExecuteCommand() <= 0)
                                     {
-                                        db.Ado.RollbackTran();
-                                        xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
-                                        ShowSuccessTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -309,9 +314,7 @@ namespace ERP.Forms
                                 {
                                     if (db.Storageable<CK_STOREModel>(item).ExecuteCommand() <= 0)
                                     {
-                                        db.Ado.RollbackTran();
-                                        xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
-                                        ShowSuccessTip("失败");
+                                        Fail();
                                         return;
                                     }
                                 }
@@ -320,9 +323,7 @@ namespace ERP.Forms
                             // saving the detail status when the movement save fails.
                             if (db.Storageable<CK_STORE_DetailModel>(list_store_detail).ExecuteCommand() <= 0 || db.Storageable<XS_HHD_DS_DetailModel>(list_ds_detail).ExecuteCommand() <= 0)
                             {
-                                db.Ado.RollbackTran();
-                                xs_HHD_DTModel.HY_XS_HHD_DT_SPZT = 1;
-                                ShowSuccessTip("失败");
+                                Fail();
                                 return;
                             }
                             db.Ado.CommitTran();
