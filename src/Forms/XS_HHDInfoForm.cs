@@ -226,6 +226,10 @@ namespace ERP.Forms
                                     return;
                                 }
                             }
+                            // The line is marked as applied, so confirming the order again does
+                            // not subtract its quantity a second time.
+                            item.HY_XS_HHD_DS_Valiable = false;
+                            db.Updateable(item).UpdateColumns(it => it.HY_XS_HHD_DS_Valiable).ExecuteCommand();
 
                         }
                         catch (Exception ex)

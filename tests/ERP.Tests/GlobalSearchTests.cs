@@ -105,7 +105,7 @@ namespace ERP.Tests
             Assert.Equal(1L, Db.Scalar("SELECT HY_CG_SHD_SPL_Stus FROM hy_cg_shd_spl WHERE HY_CG_SHD_SPL_Seq=2"));
         }
 
-        /// <summary>换货 on a line of the edit form shows its UDIs; confirming the exchange writes its quantity back to the sales-order line; the
+        /// <summary>换货 on a line of the edit form shows its UDIs; confirming the exchange writes its quantity back to the sales-order line once, also when the order is confirmed again; the
         /// last approval (opened from the 销售退货单(合格品) tab) books each exchanged UDI into stock: an
         /// existing hy_ck_store row grows, a new UDI gets a row, each gets a movement record.</summary>
         [Fact]
@@ -128,6 +128,8 @@ namespace ERP.Tests
                 Ui.Click(edit, "uiSymbolButton19_Click");
                 Assert.Equal(2, udis);
                 Ui.Click(edit, "uiSymbolButton1_Click");
+                Assert.Equal(3L, Db.Scalar("SELECT HY_XS_XSD_DS_HHSL FROM hy_xs_xsd_ds"));
+                Ui.Click(Assert.IsType<XS_HHDInfoForm>(OpenRow(Search(main, "销售单", Xsd), "XS_HHD")), "uiSymbolButton1_Click");
                 Assert.Equal(3L, Db.Scalar("SELECT HY_XS_XSD_DS_HHSL FROM hy_xs_xsd_ds"));
                 Db.Exec("UPDATE hy_xs_hhd_dt SET HY_XS_HHD_DT_SPZT=1");
                 Ui.Click(Assert.IsType<XS_HHDInfoSPForm>(OpenRow(Search(main, "销售单", Xsd), "XS_HHD")), "uiSymbolButton1_Click");
