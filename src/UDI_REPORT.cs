@@ -229,14 +229,26 @@ namespace ERP
 
 
                     DataTable dataTable2 = new DataTable();
-                    // Storage rows and clinical size rows are inserted with an empty di.
+                    // Storage rows and clinical size rows are linked and replaced per product the
+                    // same way as the package rows.
                     dataTable2 = GetExcelData2(str).Tables["[存储或操作信息$]"];
+                    clearedDi.Clear();
                     foreach (DataRow dr in dataTable2.Rows)
                     {
-                        string sql1 = "insert into udi_download_di_devicestorage(di,CCHCZTJ,ZDZ,ZGZ,JLDW) values('',@存储或操作条件,@最小值,@最大值,@存储或操作单位)";
+                        DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
+                        string st = drswbs.Length > 0 ? drswbs[0]["最小销售单元产品标识"].ToString() : "";
+                        if (clearedDi.Add(st))
+                        {
+                            cmd.CommandText = "delete from udi_download_di_devicestorage where di=@di";
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("@di", st);
+                            cmd.ExecuteNonQuery();
+                        }
+                        string sql1 = "insert into udi_download_di_devicestorage(di,CCHCZTJ,ZDZ,ZGZ,JLDW) values(@di,@存储或操作条件,@最小值,@最大值,@存储或操作单位)";
                         cmd.CommandType = CommandType.Text;
                         cmd.CommandText = sql1;
                         cmd.Parameters.Clear();
+                        cmd.Parameters.AddWithValue("@di", st);
                         cmd.Parameters.AddWithValue("@存储或操作条件", dr["存储或操作条件"]);
                         cmd.Parameters.AddWithValue("@最小值", dr["最小值"]);
                         cmd.Parameters.AddWithValue("@最大值", dr["最大值"]);
@@ -246,12 +258,23 @@ namespace ERP
 
                     DataTable dataTable3 = new DataTable();
                     dataTable3 = GetExcelData3(str).Tables["[临床尺寸信息$]"];
+                    clearedDi.Clear();
                     foreach (DataRow dr in dataTable3.Rows)
                     {
-                        string sql1 = "insert into udi_download_di_deviceclinical(di,LCSYCCLX,CCZ,CCDW) values('',@临床使用尺寸类型,@尺寸值,@尺寸单位)";
+                        DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
+                        string st = drswbs.Length > 0 ? drswbs[0]["最小销售单元产品标识"].ToString() : "";
+                        if (clearedDi.Add(st))
+                        {
+                            cmd.CommandText = "delete from udi_download_di_deviceclinical where di=@di";
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("@di", st);
+                            cmd.ExecuteNonQuery();
+                        }
+                        string sql1 = "insert into udi_download_di_deviceclinical(di,LCSYCCLX,CCZ,CCDW) values(@di,@临床使用尺寸类型,@尺寸值,@尺寸单位)";
                         cmd.CommandType = CommandType.Text;
                         cmd.CommandText = sql1;
                         cmd.Parameters.Clear();
+                        cmd.Parameters.AddWithValue("@di", st);
                         cmd.Parameters.AddWithValue("@临床使用尺寸类型", dr["临床使用尺寸类型"]);
                         cmd.Parameters.AddWithValue("@尺寸值", dr["尺寸值"]);
                         cmd.Parameters.AddWithValue("@尺寸单位", dr["尺寸单位"]);

@@ -361,9 +361,9 @@ namespace ERP.Forms
                         C28.Visible = false;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    ShowErrorTip("非本公司DI，请注意！", 3000, true);
+                    ShowErrorTip(ex.Message, 3000, true);
                     return false;
                 }
             }

@@ -302,9 +302,9 @@ namespace ERP.Forms
                     C8.Text, C9.Text, C10.Text, C11.Text, C12.Text, C13.Text, C14.Text, C15.Text,
                     C16.Text, C17.Text, C18.Text, C20.Text, C21.Text);
             }
-            catch
+            catch (Exception ex)
             {
-                ShowErrorTip("非本公司DI，请注意！", 3000, true);
+                ShowErrorTip(ex.Message, 3000, true);
                 return false;
             }
             return true;

@@ -51,8 +51,8 @@ namespace ERP.Tests
             Sheet(wb, "产品标识信息", DiHeader, Product("K0001", A, nameA, "是", "5"), Product("K0002", B, "医用棉签", "否", null));
             Sheet(wb, "包装标识信息", new[] { "主键编号", "包装产品标识", "包装内含小一级包装产品标识", "本级包装内包含小一级相同产品标识的包装数量", "产品包装级别" },
                 new[] { "K0001", Pack, A, "10", "中包装" }, new[] { "K0001", Case, Pack, "5", "箱" });
-            Sheet(wb, "存储或操作信息", new[] { "存储或操作条件", "最小值", "最大值", "存储或操作单位" }, new[] { "温度", "2", "30", "℃" });
-            if (clinical) Sheet(wb, "临床尺寸信息", new[] { "临床使用尺寸类型", "尺寸值", "尺寸单位" }, new[] { "长度", "5", "mm" });
+            Sheet(wb, "存储或操作信息", new[] { "主键编号", "存储或操作条件", "最小值", "最大值", "存储或操作单位" }, new[] { "K0001", "温度", "2", "30", "℃" });
+            if (clinical) Sheet(wb, "临床尺寸信息", new[] { "主键编号", "临床使用尺寸类型", "尺寸值", "尺寸单位" }, new[] { "K0002", "长度", "5", "mm" });
             string path = Path.Combine(dir, file);
             using (var fs = File.Create(path)) wb.Write(fs);
             return path;
@@ -73,7 +73,7 @@ namespace ERP.Tests
         {
             return string.Join(";", Db.Table("SELECT CONCAT_WS(',', ZXXSDYCPBS, CPMCTYMC, CPLX, HCHZSB, SCBSSFBHXLH, BSZT, SYQSFXYJXMJ, ZDCFSYCS) FROM udi_download_di ORDER BY ZXXSDYCPBS")
                 .Rows.Cast<System.Data.DataRow>().Select(r => r[0])) + "|" + Db.Value("SELECT GROUP_CONCAT(CONCAT_WS(',', di, BZCPBS, BZNHXYJCPBSSL, CPBZJB) ORDER BY BZCPBS) FROM udi_download_di_devicepackage")
-                + "|" + Db.Scalar("SELECT COUNT(*) FROM udi_download_di_devicestorage") + "|" + Db.Scalar("SELECT COUNT(*) FROM udi_download_di_deviceclinical");
+                + "|" + Db.Value("SELECT GROUP_CONCAT(di) FROM udi_download_di_devicestorage") + "|" + Db.Value("SELECT GROUP_CONCAT(di) FROM udi_download_di_deviceclinical");
         }
 
         /// <summary>Product A (all four production flags) with its package level, as the import leaves them.</summary>
@@ -103,7 +103,7 @@ namespace ERP.Tests
 
         static string Text(Form form, string field) { return Ui.Field<Control>(form, field).Text; }
 
-        /// <summary>The four sheets replace the DI rows; a workbook without 临床尺寸信息 rolls all back.</summary>
+        /// <summary>The four sheets replace the DI rows, storage and clinical rows under their product's DI, also on a second import; a workbook without 临床尺寸信息 rolls all back.</summary>
         [Fact]
         public void ImportReplacesDiRowsAndRollsBackOnMissingSheet()
         {
@@ -114,7 +114,10 @@ namespace ERP.Tests
                 Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "质检报告");
                 Ui.FileDialog(good);
                 Ui.Click(page, "btnImport_Click");
-                string imported = $"{A},{Name},1,0,1,1,1,5;{B},医用棉签,1,0,0,1,1|{A},{Pack},10,中包装,{A},{Case},5,箱|1|1";
+                string imported = $"{A},{Name},1,0,1,1,1,5;{B},医用棉签,1,0,0,1,1|{A},{Pack},10,中包装,{A},{Case},5,箱|{A}|{B}";
+                Assert.Equal(imported, Rows());
+                Ui.FileDialog(good);
+                Ui.Click(page, "btnImport_Click");
                 Assert.Equal(imported, Rows());
 
                 Ui.FileDialog(bad);
@@ -125,7 +128,7 @@ namespace ERP.Tests
         }
 
         /// <summary>A code through the pty is split into its AIs with the product; a package code
-        /// shows its level; an unknown DI and a non-GS1 code give their warnings.</summary>
+        /// shows its level; an unknown DI, a database error and a non-GS1 code give their warnings.</summary>
         [Fact]
         public void SingleScanShowsProductOrWarnings()
         {
@@ -154,6 +157,12 @@ namespace ERP.Tests
                     Scan(f, "0106999999999999112401151727011410Z1");
                     Assert.True(Ui.Said("ErrorTip:UDI码无数据库记录！"));
                     Assert.Equal("", Text(f, "C9"));
+
+                    Db.Exec("RENAME TABLE udi_download_di TO udi_download_di_away");
+                    Scan(f, Lot1 + "0001");
+                    Db.Exec("RENAME TABLE udi_download_di_away TO udi_download_di");
+                    Assert.True(Ui.Said("udi_download_di' doesn't exist"));
+                    Assert.False(Ui.Said("非本公司DI"));
 
                     Scan(f, "ABC123");
                     Assert.True(Ui.Said("ErrorTip:非GS1标准码制，无法解析！"));
