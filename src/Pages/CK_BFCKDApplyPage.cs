@@ -209,9 +209,9 @@ namespace ERP.Pages
 
         private void uiDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only clicks in the column at index 5 show the chain. Adding or reordering grid
-            // columns shifts which column this is.
-            if (e.ColumnIndex == 5)
+            // Only clicks on a row's cell in the column at index 5 show the chain. Adding or
+            // reordering grid columns shifts which column this is.
+            if (e.ColumnIndex == 5 && e.RowIndex >= 0)
             {
                 CK_BFCKD_DTModel model = this.uiDataGridView1.CurrentRow.DataBoundItem as CK_BFCKD_DTModel;
 

@@ -60,7 +60,7 @@ namespace ERP.Tests
             }
         }
 
-        /// <summary>New note from the scrap store, edit a line's quantity (more than the store holds is refused),
+        /// <summary>On the empty list, submit, withdraw, reversal and the chain column's header do nothing. New note from the scrap store, edit a line's quantity (more than the store holds is refused),
         /// submit, view the chain, print and preview, withdraw, delete.</summary>
         [Fact]
         public void NewEditSubmitWithdrawAndDelete()
@@ -68,6 +68,8 @@ namespace ERP.Tests
             Ui.Run(() =>
             {
                 var page = Page(Db.AdminId);
+                foreach (string button in new[] { "uiSymbolButton5_Click", "uiSymbolButton4_Click", "uiSymbolButton8_Click" }) Ui.Click(page, button);
+                Ui.Call(page, "uiDataGridView1_CellClick", Ui.Field<UIDataGridView>(page, "uiDataGridView1"), new DataGridViewCellEventArgs(5, -1));
                 Generate(page);
                 Assert.Equal(0, State());
                 Assert.Equal("2,3", string.Join(",", Db.Table("SELECT HY_CK_BFCKD_DS_Count FROM hy_ck_bfckd_ds ORDER BY HY_CK_BFCKD_DS_10").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
