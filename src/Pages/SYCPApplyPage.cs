@@ -276,9 +276,9 @@ namespace ERP.Pages
                     RefreshForm();
                     return;
                 }
-                // Statuses 1 and 2 open the read-only approval form. Any other status opens the
-                // editable form.
-                if (current_model.HY_SYCP_JB_SPZT == 1 || current_model.HY_SYCP_JB_SPZT == 2)
+                // Statuses 1, 2 and 4 open the read-only approval form, as the edit button does.
+                // Any other status opens the editable form.
+                if (current_model.HY_SYCP_JB_SPZT == 1 || current_model.HY_SYCP_JB_SPZT == 2 || current_model.HY_SYCP_JB_SPZT == 4)
                 {
                     // The warning is a tip only. The approval form still opens after it.
                     ShowWarningTip("已在审批或已审批完成");
@@ -307,7 +307,7 @@ namespace ERP.Pages
                     RefreshForm();
                     return;
                 }
-                // Unlike double-click, status 4 also counts as locked here.
+                // As on double-click, status 4 also counts as locked here.
                 if (current_model.HY_SYCP_JB_SPZT == 1 || current_model.HY_SYCP_JB_SPZT == 2 || current_model.HY_SYCP_JB_SPZT == 4)
                 {
                     ShowWarningTip("已在审批或已审批完成");

@@ -101,7 +101,7 @@ namespace ERP.Tests
         /// <summary>The chain's rules: only the holder of the active step may approve; a withdrawn
         /// product returns to 未审批 with its chain gone; one not started can't be withdrawn; a user who
         /// holds a finished step and the active one approves the active one, also where the product has
-        /// no registration rows.</summary>
+        /// no registration rows; a product under reversal opens read-only.</summary>
         [Fact]
         public void ChainBelongsToActiveStepAndWithdrawResets()
         {
@@ -112,11 +112,17 @@ namespace ERP.Tests
             const string twice = "SYCP2024082000010";
             Db.Exec("INSERT INTO hy_sycp_jb (HY_SYCP_JB_Code, HY_SYCP_JB_DI, HY_SYCP_JB_Name, HY_SYCP_JB_SPZT) VALUES (@p0, '070', '纱布', 1)", twice);
             Db.Exec("INSERT INTO hy_sycp_spl (HY_SYCP_SPL_SYCP_JB_Code, HY_SYCP_SPL_Seq, HY_SYCP_SPL_User_Id, HY_SYCP_SPL_Stus) VALUES (@p0, 1, @p1, 2), (@p0, 2, @p1, 1)", twice, Db.AdminId);
+            const string reversing = "SYCP2024082000011";
+            Db.Exec("INSERT INTO hy_sycp_jb (HY_SYCP_JB_Code, HY_SYCP_JB_DI, HY_SYCP_JB_Name, HY_SYCP_JB_SPZT) VALUES (@p0, '071', '绷带', 4)", reversing);
             Ui.Run(() =>
             {
                 Form page = Ui.Open(Ui.OpenMain(Db.AdminId), "首营产品审批");
                 Approve(page, twice);
                 Assert.Equal("审批完成", Status(page, twice));
+                Select(page, reversing);
+                Ui.Call(page, "uiDataGridView1_CellMouseDoubleClick", Grid(page), new DataGridViewCellMouseEventArgs(0, Grid(page).SelectedIndex, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                Assert.Empty(Application.OpenForms.OfType<SYCPApplyInfoForm>());
+                Application.OpenForms.OfType<SYCPApplyInfoSPForm>().Single().Close();
                 Select(page, code);
                 Ui.Click(page, "uiSymbolButton4_Click");
                 Assert.True(Ui.Said("WarningTip:未开始审批不可撤回"));
