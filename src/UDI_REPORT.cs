@@ -199,8 +199,11 @@ namespace ERP
                     DataTable dataTable1 = new DataTable();
                     dataTable1 = GetExcelData1(str).Tables["[包装标识信息$]"];
                     dataTable1.Columns.Add("di", typeof(string));
+                    // Gives a sheet row's product DI (empty when its 主键编号 is not in the product
+                    // sheet) and, the first time a DI comes up for a table, deletes that table's
+                    // earlier rows of it, so an import replaces them.
                     HashSet<string> clearedDi = new HashSet<string>();
-                    foreach (DataRow dr in dataTable1.Rows)
+                    string ProductDi(DataRow dr, string table)
                     {
                         DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
                         string st = "";
@@ -208,14 +211,19 @@ namespace ERP
                         {
                             st = drswbs[0]["最小销售单元产品标识"].ToString();
                         }
-                        if (clearedDi.Add(st))
+                        if (clearedDi.Add(table + ":" + st))
                         {
-                            string sql = "delete from udi_download_di_devicepackage where di=@di";
+                            string sql = "delete from " + table + " where di=@di";
                             cmd.CommandText = sql;
                             cmd.Parameters.Clear();
                             cmd.Parameters.AddWithValue("@di", st);
                             cmd.ExecuteNonQuery();
                         }
+                        return st;
+                    }
+                    foreach (DataRow dr in dataTable1.Rows)
+                    {
+                        string st = ProductDi(dr, "udi_download_di_devicepackage");
                         string sql1 = "insert into udi_download_di_devicepackage(di,BZCPBS,BZNHXYJBZCPBS,BZNHXYJCPBSSL,CPBZJB) values(@di,@包装产品标识,@包装内含小一级包装产品标识,@本级包装内包含小一级相同产品标识的包装数量,@产品包装级别)";
                         cmd.CommandText = sql1;
                         cmd.Parameters.Clear();
@@ -232,18 +240,9 @@ namespace ERP
                     // Storage rows and clinical size rows are linked and replaced per product the
                     // same way as the package rows.
                     dataTable2 = GetExcelData2(str).Tables["[存储或操作信息$]"];
-                    clearedDi.Clear();
                     foreach (DataRow dr in dataTable2.Rows)
                     {
-                        DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
-                        string st = drswbs.Length > 0 ? drswbs[0]["最小销售单元产品标识"].ToString() : "";
-                        if (clearedDi.Add(st))
-                        {
-                            cmd.CommandText = "delete from udi_download_di_devicestorage where di=@di";
-                            cmd.Parameters.Clear();
-                            cmd.Parameters.AddWithValue("@di", st);
-                            cmd.ExecuteNonQuery();
-                        }
+                        string st = ProductDi(dr, "udi_download_di_devicestorage");
                         string sql1 = "insert into udi_download_di_devicestorage(di,CCHCZTJ,ZDZ,ZGZ,JLDW) values(@di,@存储或操作条件,@最小值,@最大值,@存储或操作单位)";
                         cmd.CommandType = CommandType.Text;
                         cmd.CommandText = sql1;
@@ -258,18 +257,9 @@ namespace ERP
 
                     DataTable dataTable3 = new DataTable();
                     dataTable3 = GetExcelData3(str).Tables["[临床尺寸信息$]"];
-                    clearedDi.Clear();
                     foreach (DataRow dr in dataTable3.Rows)
                     {
-                        DataRow[] drswbs = dataTable.Select("主键编号='" + dr["主键编号"].ToString() + "'");
-                        string st = drswbs.Length > 0 ? drswbs[0]["最小销售单元产品标识"].ToString() : "";
-                        if (clearedDi.Add(st))
-                        {
-                            cmd.CommandText = "delete from udi_download_di_deviceclinical where di=@di";
-                            cmd.Parameters.Clear();
-                            cmd.Parameters.AddWithValue("@di", st);
-                            cmd.ExecuteNonQuery();
-                        }
+                        string st = ProductDi(dr, "udi_download_di_deviceclinical");
                         string sql1 = "insert into udi_download_di_deviceclinical(di,LCSYCCLX,CCZ,CCDW) values(@di,@临床使用尺寸类型,@尺寸值,@尺寸单位)";
                         cmd.CommandType = CommandType.Text;
                         cmd.CommandText = sql1;
